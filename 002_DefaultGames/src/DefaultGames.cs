@@ -7,7 +7,7 @@ namespace DefaultGames
     /// <summary>
     /// Plug-in for US state games.
     /// </summary>
-    [Plugin(Interfaces.PluginType.DANISH)]
+    [Plugin(Interfaces.PluginType.Game)]
     public class DefaultGames : IGamePlugin
     {
         private Interfaces.GameWorkspace Workspace;

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
-using CombinationsLib;
+using Combinatorial;
 using Combinatorial;
 using System.Drawing;
 using System.Windows.Forms;
@@ -15,7 +15,7 @@ namespace DefaultStatistics
     /// <summary>
     /// The attribute marks this class as a plug-in of type SQL for the host application.
     /// </summary>
-    [Plugin(PluginType.SQL)]
+    [Plugin(PluginType.Statistic)]
     public class DefaultStatistics : IStatisticPlugin
     {
         GameWorkspace Workspace;
@@ -882,8 +882,8 @@ namespace DefaultStatistics
                 // neighbours in stored order. This sorts the shared Pick in place.
                 pick.Machines[0].Balls.Sort();
                 Successive.Items[0].Value = this.ShortDateString(pick.Date);
-                Successive.Items[1].Value = this.SuccessiveStat_Value(pick, ParityType.even);
-                Successive.Items[2].Value = this.SuccessiveStat_Value(pick, ParityType.odd);
+                Successive.Items[1].Value = this.SuccessiveStat_Value(pick, ParityType.Even);
+                Successive.Items[2].Value = this.SuccessiveStat_Value(pick, ParityType.Odd);
                 Successive.Items[3].Value = this.ConsecutiveStat_Value(pick);
                 Successive.Position += 1;
                 return true;
@@ -2467,7 +2467,7 @@ namespace DefaultStatistics
                 {
                     // Only odd numbers are considered. Cycling counters at 3, 7 and 9 drop some of
                     // them, and the rest become lucky.
-                    if (Ball.OddEven(i) == ParityType.odd)
+                    if (Ball.OddEven(i) == ParityType.Odd)
                     {
                         if (even == 3)
                         {
@@ -2816,7 +2816,7 @@ namespace DefaultStatistics
             int count = 0;
             foreach (Ball ball in balls)
             {
-                if (ball.Parity == ParityType.odd)
+                if (ball.Parity == ParityType.Odd)
                     count++;
             }
 
@@ -2829,7 +2829,7 @@ namespace DefaultStatistics
             int count = 0;
             foreach (Ball ball in balls)
             {
-                if (ball.Parity == ParityType.even)
+                if (ball.Parity == ParityType.Even)
                     count++;
             }
 

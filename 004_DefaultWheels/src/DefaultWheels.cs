@@ -7,7 +7,7 @@ using LotteryManager.Interfaces;
 
 namespace DefaultWheels
 {
-	[PluginAttribute(PluginType.Wheels)]
+	[PluginAttribute(PluginType.Wheel)]
 	public class DefaultWheels : IWheelPlugin
 	{
 		private GameWorkspace Workspace;

@@ -4,11 +4,21 @@ using ComponentFactory.Krypton.Navigator;
 using ComponentFactory.Krypton.Ribbon;
 using ComponentFactory.Krypton.Toolkit;
 using Interfaces;
-using Controls;
+using LotteryManager.Controls;
 using Nevron.Chart;
 using Nevron.Chart.WinForm;
 using Meebey.SmartIrc4net;
-using Nevron.Presentation;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Text.RegularExpressions;
+using System.Threading;
+using CookComputing.XmlRpc;
+using LotteryManager.Interfaces;
 
 namespace LotteryManager
 {
@@ -193,4 +203,1365 @@ namespace LotteryManager
 		}
 	}
 
+}
+
+namespace LotteryManager {
+    public partial class Form1 : ComponentFactory.Krypton.Toolkit.KryptonForm {
+        /// <summary>
+        /// Sets layout and styles; images and chart state load from Form1's resources.
+        /// </summary>
+        private void InitializeComponentPart3() {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+            this.kryptonPage1.OverrideFocus.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage1.OverrideFocus.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonPage1.OverrideFocus.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonPage1.OverrideFocus.RibbonTab.TabDraw.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonPage1.OverrideFocus.RibbonTab.TabDraw.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonPage1.OverrideFocus.RibbonTab.TabDraw.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonPage1.OverrideFocus.RibbonTab.TabDraw.TextColor = System.Drawing.Color.Empty;
+            this.kryptonPage1.Size = new System.Drawing.Size(50, 50);
+            this.kryptonPage1.StateCommon.RibbonGeneral.TextHint = ComponentFactory.Krypton.Toolkit.PaletteTextHint.Inherit;
+            this.kryptonPage1.StateCommon.RibbonTab.Content.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage1.StateCommon.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage1.StateCommon.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateCommon.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateCommon.RibbonTab.TabDraw.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateCommon.RibbonTab.TabDraw.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateCommon.RibbonTab.TabDraw.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateCommon.RibbonTab.TabDraw.TextColor = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateDisabled.RibbonTab.Content.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage1.StateDisabled.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage1.StateDisabled.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateDisabled.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateDisabled.RibbonTab.TabDraw.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateDisabled.RibbonTab.TabDraw.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateDisabled.RibbonTab.TabDraw.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateDisabled.RibbonTab.TabDraw.TextColor = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateNormal.RibbonTab.Content.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage1.StateNormal.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage1.StateNormal.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateNormal.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateNormal.RibbonTab.TabDraw.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateNormal.RibbonTab.TabDraw.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateNormal.RibbonTab.TabDraw.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateNormal.RibbonTab.TabDraw.TextColor = System.Drawing.Color.Empty;
+            this.kryptonPage1.StatePressed.RibbonTab.Content.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage1.StatePressed.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage1.StatePressed.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StatePressed.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StatePressed.RibbonTab.TabDraw.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StatePressed.RibbonTab.TabDraw.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StatePressed.RibbonTab.TabDraw.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StatePressed.RibbonTab.TabDraw.TextColor = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateSelected.RibbonTab.Content.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage1.StateSelected.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage1.StateSelected.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateSelected.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateSelected.RibbonTab.TabDraw.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateSelected.RibbonTab.TabDraw.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateSelected.RibbonTab.TabDraw.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateSelected.RibbonTab.TabDraw.TextColor = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateTracking.RibbonTab.Content.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage1.StateTracking.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage1.StateTracking.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateTracking.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateTracking.RibbonTab.TabDraw.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateTracking.RibbonTab.TabDraw.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateTracking.RibbonTab.TabDraw.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonPage1.StateTracking.RibbonTab.TabDraw.TextColor = System.Drawing.Color.Empty;
+            this.kryptonPage1.Text = "Chart";
+            this.kryptonPage1.TextDescription = "Items";
+            this.kryptonPage1.TextTitle = "Statistics";
+            this.kryptonPage1.ToolTipStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.SuperTip;
+            this.kryptonPage1.ToolTipTitle = "Page ToolTip";
+            this.kryptonPage1.UniqueName = "AD54CD7FEE414D60AD54CD7FEE414D60";
+            this.lvwStatistics.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lvwStatistics.FullRowSelect = true;
+            this.lvwStatistics.GridLines = true;
+            this.lvwStatistics.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.Nonclickable;
+            this.lvwStatistics.Location = new System.Drawing.Point(0, 0);
+            this.lvwStatistics.Name = "lvwStatistics";
+            this.lvwStatistics.Size = new System.Drawing.Size(50, 50);
+            this.lvwStatistics.TabIndex = 1;
+            this.lvwStatistics.UseCompatibleStateImageBehavior = false;
+            this.lvwStatistics.View = System.Windows.Forms.View.Details;
+            this.kryptonPage2.Controls.Add(this.nChartControl1);
+            this.kryptonPage2.MinimumSize = new System.Drawing.Size(50, 50);
+            this.kryptonPage2.Name = "kryptonPage2";
+            this.kryptonPage2.OverrideFocus.RibbonTab.Content.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage2.OverrideFocus.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage2.OverrideFocus.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonPage2.OverrideFocus.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonPage2.OverrideFocus.RibbonTab.TabDraw.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonPage2.OverrideFocus.RibbonTab.TabDraw.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonPage2.OverrideFocus.RibbonTab.TabDraw.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonPage2.OverrideFocus.RibbonTab.TabDraw.TextColor = System.Drawing.Color.Empty;
+            this.kryptonPage2.Size = new System.Drawing.Size(519, 249);
+            this.kryptonPage2.StateCommon.RibbonGeneral.TextHint = ComponentFactory.Krypton.Toolkit.PaletteTextHint.Inherit;
+            this.kryptonPage2.StateCommon.RibbonTab.Content.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage2.StateCommon.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage2.StateCommon.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateCommon.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateCommon.RibbonTab.TabDraw.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateCommon.RibbonTab.TabDraw.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateCommon.RibbonTab.TabDraw.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateCommon.RibbonTab.TabDraw.TextColor = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateDisabled.RibbonTab.Content.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage2.StateDisabled.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage2.StateDisabled.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateDisabled.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateDisabled.RibbonTab.TabDraw.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateDisabled.RibbonTab.TabDraw.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateDisabled.RibbonTab.TabDraw.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateDisabled.RibbonTab.TabDraw.TextColor = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateNormal.RibbonTab.Content.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage2.StateNormal.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage2.StateNormal.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateNormal.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateNormal.RibbonTab.TabDraw.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateNormal.RibbonTab.TabDraw.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateNormal.RibbonTab.TabDraw.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateNormal.RibbonTab.TabDraw.TextColor = System.Drawing.Color.Empty;
+            this.kryptonPage2.StatePressed.RibbonTab.Content.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage2.StatePressed.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage2.StatePressed.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StatePressed.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StatePressed.RibbonTab.TabDraw.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StatePressed.RibbonTab.TabDraw.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StatePressed.RibbonTab.TabDraw.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StatePressed.RibbonTab.TabDraw.TextColor = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateSelected.RibbonTab.Content.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage2.StateSelected.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage2.StateSelected.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateSelected.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateSelected.RibbonTab.TabDraw.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateSelected.RibbonTab.TabDraw.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateSelected.RibbonTab.TabDraw.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateSelected.RibbonTab.TabDraw.TextColor = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateTracking.RibbonTab.Content.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage2.StateTracking.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.kryptonPage2.StateTracking.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateTracking.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateTracking.RibbonTab.TabDraw.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateTracking.RibbonTab.TabDraw.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateTracking.RibbonTab.TabDraw.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonPage2.StateTracking.RibbonTab.TabDraw.TextColor = System.Drawing.Color.Empty;
+            this.kryptonPage2.Text = "Graph";
+            this.kryptonPage2.TextDescription = "Items";
+            this.kryptonPage2.TextTitle = "Statistics";
+            this.kryptonPage2.ToolTipStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.SuperTip;
+            this.kryptonPage2.ToolTipTitle = "Page ToolTip";
+            this.kryptonPage2.UniqueName = "470F0A14CBFF4272470F0A14CBFF4272";
+            this.nChartControl1.AutoRefresh = false;
+            this.nChartControl1.BackColor = System.Drawing.SystemColors.Control;
+            this.nChartControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.nChartControl1.InputKeys = new System.Windows.Forms.Keys[0];
+            this.nChartControl1.Location = new System.Drawing.Point(0, 0);
+            this.nChartControl1.Name = "nChartControl1";
+            this.nChartControl1.Size = new System.Drawing.Size(519, 249);
+            this.nChartControl1.State = ((Nevron.Chart.WinForm.NState)(resources.GetObject("nChartControl1.State")));
+            this.nChartControl1.TabIndex = 0;
+            this.nChartControl1.Text = "nChartControl1";
+            this.WinningsPanel.Controls.Add(this.WinningHeaderGroup);
+            this.WinningsPanel.Location = new System.Drawing.Point(0, 0);
+            this.WinningsPanel.Name = "WinningsPanel";
+            this.WinningsPanel.Size = new System.Drawing.Size(0, 0);
+            this.WinningsPanel.Text = "managedPanel1";
+            this.WinningHeaderGroup.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.WinningHeaderGroup.Location = new System.Drawing.Point(0, 0);
+            this.WinningHeaderGroup.Name = "WinningHeaderGroup";
+            this.WinningHeaderGroup.Panel.Controls.Add(this.lvwWinnings);
+            this.WinningHeaderGroup.Size = new System.Drawing.Size(0, 0);
+            this.WinningHeaderGroup.TabIndex = 0;
+            this.WinningHeaderGroup.Text = "Winnings";
+            this.WinningHeaderGroup.ValuesPrimary.Description = "";
+            this.WinningHeaderGroup.ValuesPrimary.Heading = "Winnings";
+            this.WinningHeaderGroup.ValuesPrimary.Image = ((System.Drawing.Image)(resources.GetObject("WinningHeaderGroup.ValuesPrimary.Image")));
+            this.WinningHeaderGroup.ValuesSecondary.Description = "";
+            this.WinningHeaderGroup.ValuesSecondary.Heading = "Description";
+            this.WinningHeaderGroup.ValuesSecondary.Image = ((System.Drawing.Image)(null));
+            this.lvwWinnings.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lvwWinnings.FullRowSelect = true;
+            this.lvwWinnings.GridLines = true;
+            this.lvwWinnings.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.Nonclickable;
+            this.lvwWinnings.Location = new System.Drawing.Point(0, 0);
+            this.lvwWinnings.Name = "lvwWinnings";
+            this.lvwWinnings.Size = new System.Drawing.Size(0, 0);
+            this.lvwWinnings.TabIndex = 0;
+            this.lvwWinnings.UseCompatibleStateImageBehavior = false;
+            this.lvwWinnings.View = System.Windows.Forms.View.Details;
+            this.lvwWinnings.SelectedIndexChanged += new System.EventHandler(this.lvwWinnings_SelectedIndexChanged);
+            this.NewsPanel.Controls.Add(this.NewsSplitPanel);
+            this.NewsPanel.Location = new System.Drawing.Point(0, 0);
+            this.NewsPanel.Name = "NewsPanel";
+            this.NewsPanel.Size = new System.Drawing.Size(523, 343);
+            this.NewsPanel.Text = "managedPanel1";
+            this.NewsSplitPanel.Cursor = System.Windows.Forms.Cursors.Default;
+            this.NewsSplitPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.NewsSplitPanel.IsSplitterFixed = true;
+            this.NewsSplitPanel.Location = new System.Drawing.Point(0, 0);
+            this.NewsSplitPanel.Name = "NewsSplitPanel";
+            this.NewsSplitPanel.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.NewsSplitPanel.Panel1.Controls.Add(this.kryptonHeaderGroup1);
+            this.NewsSplitPanel.Panel2.Controls.Add(this.BrowseNews);
+            this.NewsSplitPanel.Size = new System.Drawing.Size(523, 343);
+            this.NewsSplitPanel.SplitterDistance = 194;
+            this.NewsSplitPanel.TabIndex = 0;
+            this.kryptonHeaderGroup1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.kryptonHeaderGroup1.Location = new System.Drawing.Point(0, 0);
+            this.kryptonHeaderGroup1.Name = "kryptonHeaderGroup1";
+            this.kryptonHeaderGroup1.Panel.Controls.Add(this.kryptonDataGridView1);
+            this.kryptonHeaderGroup1.Size = new System.Drawing.Size(523, 194);
+            this.kryptonHeaderGroup1.TabIndex = 0;
+            this.kryptonHeaderGroup1.Text = "News";
+            this.kryptonHeaderGroup1.ValuesPrimary.Description = "";
+            this.kryptonHeaderGroup1.ValuesPrimary.Heading = "News";
+            this.kryptonHeaderGroup1.ValuesPrimary.Image = ((System.Drawing.Image)(resources.GetObject("kryptonHeaderGroup1.ValuesPrimary.Image")));
+            this.kryptonHeaderGroup1.ValuesSecondary.Description = "";
+            this.kryptonHeaderGroup1.ValuesSecondary.Heading = " ";
+            this.kryptonHeaderGroup1.ValuesSecondary.Image = ((System.Drawing.Image)(null));
+            this.kryptonDataGridView1.AllowUserToAddRows = false;
+            this.kryptonDataGridView1.AllowUserToDeleteRows = false;
+            this.kryptonDataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.kryptonDataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.gridTitle,
+            this.gridDate});
+            this.kryptonDataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
+            // 
+            // kryptonDataGridView1.GridStyles
+            // 
+            this.kryptonDataGridView1.GridStyles.Style = ComponentFactory.Krypton.Toolkit.DataGridViewStyle.Mixed;
+            this.kryptonDataGridView1.GridStyles.StyleBackground = ComponentFactory.Krypton.Toolkit.PaletteBackStyle.ControlClient;
+            this.kryptonDataGridView1.HideOuterBorders = true;
+            this.kryptonDataGridView1.Location = new System.Drawing.Point(0, 0);
+            this.kryptonDataGridView1.MultiSelect = false;
+            this.kryptonDataGridView1.Name = "kryptonDataGridView1";
+            this.kryptonDataGridView1.ReadOnly = true;
+            this.kryptonDataGridView1.RowHeadersVisible = false;
+            this.kryptonDataGridView1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            this.kryptonDataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.kryptonDataGridView1.Size = new System.Drawing.Size(521, 141);
+            // 
+            // kryptonDataGridView1.StateCommon
+            // 
+            this.kryptonDataGridView1.StateCommon.BackStyle = ComponentFactory.Krypton.Toolkit.PaletteBackStyle.ControlClient;
+            this.kryptonDataGridView1.StateCommon.DataCell.Border.DrawBorders = ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Bottom;
+            this.kryptonDataGridView1.TabIndex = 0;
+            this.kryptonDataGridView1.SelectionChanged += new System.EventHandler(this.kryptonDataGridView1_SelectionChanged);
+            this.gridTitle.HeaderText = "Title";
+            this.gridTitle.Name = "gridTitle";
+            this.gridTitle.ReadOnly = true;
+            this.gridDate.HeaderText = "Date";
+            this.gridDate.Name = "gridDate";
+            this.gridDate.ReadOnly = true;
+            this.BrowseNews.AllowWebBrowserDrop = false;
+            this.BrowseNews.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.BrowseNews.IsWebBrowserContextMenuEnabled = false;
+            this.BrowseNews.Location = new System.Drawing.Point(0, 0);
+            this.BrowseNews.MinimumSize = new System.Drawing.Size(20, 20);
+            this.BrowseNews.Name = "BrowseNews";
+            this.BrowseNews.ScriptErrorsSuppressed = true;
+            this.BrowseNews.Size = new System.Drawing.Size(523, 144);
+            this.BrowseNews.TabIndex = 0;
+            this.ChatPanel.Controls.Add(this.kryptonSplitContainer2);
+            this.ChatPanel.Location = new System.Drawing.Point(0, 0);
+            this.ChatPanel.Name = "ChatPanel";
+            this.ChatPanel.Size = new System.Drawing.Size(523, 343);
+            this.ChatPanel.Text = "managedPanel1";
+            this.kryptonSplitContainer2.Cursor = System.Windows.Forms.Cursors.Default;
+            this.kryptonSplitContainer2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.kryptonSplitContainer2.IsSplitterFixed = true;
+            this.kryptonSplitContainer2.Location = new System.Drawing.Point(0, 0);
+            this.kryptonSplitContainer2.Name = "kryptonSplitContainer2";
+            this.kryptonSplitContainer2.Panel1.Controls.Add(this.ChatNavigator);
+            this.kryptonSplitContainer2.Panel2.Controls.Add(this.ChatUserListGroup);
+            this.kryptonSplitContainer2.Size = new System.Drawing.Size(523, 343);
+            this.kryptonSplitContainer2.SplitterDistance = 389;
+            this.kryptonSplitContainer2.TabIndex = 0;
+            this.ChatNavigator.Bar.BarOrientation = ComponentFactory.Krypton.Toolkit.VisualOrientation.Top;
+            this.ChatNavigator.Bar.CheckButtonStyle = ComponentFactory.Krypton.Toolkit.ButtonStyle.Standalone;
+            this.ChatNavigator.Bar.ItemAlignment = ComponentFactory.Krypton.Toolkit.RelativePositionAlign.Near;
+            this.ChatNavigator.Bar.ItemOrientation = ComponentFactory.Krypton.Toolkit.ButtonOrientation.Auto;
+            this.ChatNavigator.Bar.TabBorderStyle = ComponentFactory.Krypton.Toolkit.TabBorderStyle.SmoothEqual;
+            this.ChatNavigator.Bar.TabStyle = ComponentFactory.Krypton.Toolkit.TabStyle.LowProfile;
+            this.ChatNavigator.Button.ButtonDisplayLogic = ComponentFactory.Krypton.Navigator.ButtonDisplayLogic.Context;
+            this.ChatNavigator.Button.CloseButton.ExtraText = "";
+            this.ChatNavigator.Button.CloseButton.HeaderLocation = ComponentFactory.Krypton.Toolkit.HeaderLocation.PrimaryHeader;
+            this.ChatNavigator.Button.CloseButton.Image = null;
+            this.ChatNavigator.Button.CloseButton.Text = "";
+            this.ChatNavigator.Button.CloseButton.UniqueName = "D3BAF0727C7C4D77D3BAF0727C7C4D77";
+            this.ChatNavigator.Button.ContextButton.ExtraText = "";
+            this.ChatNavigator.Button.ContextButton.HeaderLocation = ComponentFactory.Krypton.Toolkit.HeaderLocation.PrimaryHeader;
+            this.ChatNavigator.Button.ContextButton.Image = null;
+            this.ChatNavigator.Button.ContextButton.Text = "";
+            this.ChatNavigator.Button.ContextButton.UniqueName = "17714DA8916C49F617714DA8916C49F6";
+            this.ChatNavigator.Button.ContextButtonDisplay = ComponentFactory.Krypton.Navigator.ButtonDisplay.Logic;
+            this.ChatNavigator.Button.NextButton.ExtraText = "";
+            this.ChatNavigator.Button.NextButton.HeaderLocation = ComponentFactory.Krypton.Toolkit.HeaderLocation.PrimaryHeader;
+            this.ChatNavigator.Button.NextButton.Image = null;
+            this.ChatNavigator.Button.NextButton.Text = "";
+            this.ChatNavigator.Button.NextButton.UniqueName = "8C006AD9955C44028C006AD9955C4402";
+            this.ChatNavigator.Button.PreviousButton.ExtraText = "";
+            this.ChatNavigator.Button.PreviousButton.HeaderLocation = ComponentFactory.Krypton.Toolkit.HeaderLocation.PrimaryHeader;
+            this.ChatNavigator.Button.PreviousButton.Image = null;
+            this.ChatNavigator.Button.PreviousButton.Text = "";
+            this.ChatNavigator.Button.PreviousButton.UniqueName = "2F6292936FDC43682F6292936FDC4368";
+            this.ChatNavigator.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ChatNavigator.Group.GroupBackStyle = ComponentFactory.Krypton.Toolkit.PaletteBackStyle.ControlClient;
+            this.ChatNavigator.Group.GroupBorderStyle = ComponentFactory.Krypton.Toolkit.PaletteBorderStyle.ControlClient;
+            this.ChatNavigator.Header.HeaderPositionBar = ComponentFactory.Krypton.Toolkit.VisualOrientation.Top;
+            this.ChatNavigator.Header.HeaderPositionPrimary = ComponentFactory.Krypton.Toolkit.VisualOrientation.Top;
+            this.ChatNavigator.Header.HeaderPositionSecondary = ComponentFactory.Krypton.Toolkit.VisualOrientation.Bottom;
+            this.ChatNavigator.Header.HeaderStyleBar = ComponentFactory.Krypton.Toolkit.HeaderStyle.Secondary;
+            this.ChatNavigator.Header.HeaderStylePrimary = ComponentFactory.Krypton.Toolkit.HeaderStyle.Primary;
+            this.ChatNavigator.Header.HeaderStyleSecondary = ComponentFactory.Krypton.Toolkit.HeaderStyle.Secondary;
+            this.ChatNavigator.Header.HeaderValuesPrimary.Description = "";
+            this.ChatNavigator.Header.HeaderValuesPrimary.Heading = "(Empty)";
+            this.ChatNavigator.Header.HeaderValuesPrimary.Image = null;
+            this.ChatNavigator.Header.HeaderValuesSecondary.Description = "";
+            this.ChatNavigator.Header.HeaderValuesSecondary.Heading = " ";
+            this.ChatNavigator.Header.HeaderValuesSecondary.Image = null;
+            this.ChatNavigator.Location = new System.Drawing.Point(0, 0);
+            this.ChatNavigator.Name = "ChatNavigator";
+            this.ChatNavigator.NavigatorMode = ComponentFactory.Krypton.Navigator.NavigatorMode.BarCheckButtonGroupOutside;
+            this.ChatNavigator.Outlook.BorderEdgeStyle = ComponentFactory.Krypton.Toolkit.PaletteBorderStyle.ControlClient;
+            this.ChatNavigator.Outlook.CheckButtonStyle = ComponentFactory.Krypton.Toolkit.ButtonStyle.NavigatorStack;
+            this.ChatNavigator.Outlook.HeaderSecondaryVisible = ComponentFactory.Krypton.Toolkit.InheritBool.False;
+            this.ChatNavigator.Outlook.ItemOrientation = ComponentFactory.Krypton.Toolkit.ButtonOrientation.Auto;
+            this.ChatNavigator.Outlook.Mini.MiniButtonStyle = ComponentFactory.Krypton.Toolkit.ButtonStyle.NavigatorMini;
+            this.ChatNavigator.Outlook.OverflowButtonStyle = ComponentFactory.Krypton.Toolkit.ButtonStyle.NavigatorOverflow;
+            this.ChatNavigator.OverrideFocus.RibbonTab.Content.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.ChatNavigator.OverrideFocus.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.ChatNavigator.OverrideFocus.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
+            this.ChatNavigator.OverrideFocus.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
+            this.ChatNavigator.OverrideFocus.RibbonTab.TabDraw.BackColor3 = System.Drawing.Color.Empty;
+            this.ChatNavigator.OverrideFocus.RibbonTab.TabDraw.BackColor4 = System.Drawing.Color.Empty;
+            this.ChatNavigator.OverrideFocus.RibbonTab.TabDraw.BackColor5 = System.Drawing.Color.Empty;
+            this.ChatNavigator.OverrideFocus.RibbonTab.TabDraw.TextColor = System.Drawing.Color.Empty;
+            this.ChatNavigator.PageBackStyle = ComponentFactory.Krypton.Toolkit.PaletteBackStyle.ControlClient;
+            this.ChatNavigator.Panel.PanelBackStyle = ComponentFactory.Krypton.Toolkit.PaletteBackStyle.PanelClient;
+            this.ChatNavigator.Size = new System.Drawing.Size(389, 343);
+            this.ChatNavigator.Stack.BorderEdgeStyle = ComponentFactory.Krypton.Toolkit.PaletteBorderStyle.ControlClient;
+            this.ChatNavigator.Stack.CheckButtonStyle = ComponentFactory.Krypton.Toolkit.ButtonStyle.NavigatorStack;
+            this.ChatNavigator.Stack.ItemOrientation = ComponentFactory.Krypton.Toolkit.ButtonOrientation.Auto;
+            this.ChatNavigator.Stack.StackAlignment = ComponentFactory.Krypton.Toolkit.RelativePositionAlign.Center;
+            this.ChatNavigator.StateCommon.RibbonGeneral.TextHint = ComponentFactory.Krypton.Toolkit.PaletteTextHint.Inherit;
+            this.ChatNavigator.StateCommon.RibbonTab.Content.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.ChatNavigator.StateCommon.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.ChatNavigator.StateCommon.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateCommon.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateCommon.RibbonTab.TabDraw.BackColor3 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateCommon.RibbonTab.TabDraw.BackColor4 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateCommon.RibbonTab.TabDraw.BackColor5 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateCommon.RibbonTab.TabDraw.TextColor = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateDisabled.RibbonTab.Content.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.ChatNavigator.StateDisabled.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.ChatNavigator.StateDisabled.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateDisabled.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateDisabled.RibbonTab.TabDraw.BackColor3 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateDisabled.RibbonTab.TabDraw.BackColor4 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateDisabled.RibbonTab.TabDraw.BackColor5 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateDisabled.RibbonTab.TabDraw.TextColor = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateNormal.RibbonTab.Content.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.ChatNavigator.StateNormal.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.ChatNavigator.StateNormal.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateNormal.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateNormal.RibbonTab.TabDraw.BackColor3 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateNormal.RibbonTab.TabDraw.BackColor4 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateNormal.RibbonTab.TabDraw.BackColor5 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateNormal.RibbonTab.TabDraw.TextColor = System.Drawing.Color.Empty;
+            this.ChatNavigator.StatePressed.RibbonTab.Content.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.ChatNavigator.StatePressed.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.ChatNavigator.StatePressed.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StatePressed.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StatePressed.RibbonTab.TabDraw.BackColor3 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StatePressed.RibbonTab.TabDraw.BackColor4 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StatePressed.RibbonTab.TabDraw.BackColor5 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StatePressed.RibbonTab.TabDraw.TextColor = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateSelected.RibbonTab.Content.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.ChatNavigator.StateSelected.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.ChatNavigator.StateSelected.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateSelected.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateSelected.RibbonTab.TabDraw.BackColor3 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateSelected.RibbonTab.TabDraw.BackColor4 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateSelected.RibbonTab.TabDraw.BackColor5 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateSelected.RibbonTab.TabDraw.TextColor = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateTracking.RibbonTab.Content.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.ChatNavigator.StateTracking.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
+            this.ChatNavigator.StateTracking.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateTracking.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateTracking.RibbonTab.TabDraw.BackColor3 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateTracking.RibbonTab.TabDraw.BackColor4 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateTracking.RibbonTab.TabDraw.BackColor5 = System.Drawing.Color.Empty;
+            this.ChatNavigator.StateTracking.RibbonTab.TabDraw.TextColor = System.Drawing.Color.Empty;
+            this.ChatNavigator.TabIndex = 0;
+            this.ChatNavigator.Text = "kryptonNavigator1";
+            this.ChatNavigator.CloseAction += new System.EventHandler<ComponentFactory.Krypton.Navigator.CloseActionEventArgs>(this.ChatNavigator_CloseAction);
+            this.ChatUserListGroup.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ChatUserListGroup.Location = new System.Drawing.Point(0, 0);
+            this.ChatUserListGroup.Name = "ChatUserListGroup";
+            this.ChatUserListGroup.Panel.Controls.Add(this.ChatUserList);
+            this.ChatUserListGroup.Size = new System.Drawing.Size(129, 343);
+            this.ChatUserListGroup.TabIndex = 0;
+            this.ChatUserListGroup.Text = "Users";
+            this.ChatUserListGroup.ValuesPrimary.Description = "";
+            this.ChatUserListGroup.ValuesPrimary.Heading = "Users";
+            this.ChatUserListGroup.ValuesPrimary.Image = ((System.Drawing.Image)(resources.GetObject("ChatUserListGroup.ValuesPrimary.Image")));
+            this.ChatUserListGroup.ValuesSecondary.Description = "";
+            this.ChatUserListGroup.ValuesSecondary.Heading = "users: 1";
+            this.ChatUserListGroup.ValuesSecondary.Image = ((System.Drawing.Image)(null));
+            this.ChatUserList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ChatUserList.Location = new System.Drawing.Point(0, 0);
+            this.ChatUserList.Name = "ChatUserList";
+            this.ChatUserList.Size = new System.Drawing.Size(127, 290);
+            this.ChatUserList.TabIndex = 0;
+            this.kryptonManager1.GlobalPaletteMode = ComponentFactory.Krypton.Toolkit.PaletteModeManager.Office2007Black;
+            this.openFileDialog1.FileName = "openFileDialog1";
+            this.statusStrip1.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.statusStrip1.Location = new System.Drawing.Point(0, 458);
+            this.statusStrip1.Name = "statusStrip1";
+            this.statusStrip1.RenderMode = System.Windows.Forms.ToolStripRenderMode.ManagerRenderMode;
+            this.statusStrip1.Size = new System.Drawing.Size(720, 22);
+            this.statusStrip1.TabIndex = 4;
+            this.statusStrip1.Text = "statusStrip1";
+            this.kryptonRibbon1.AllowFormIntegrate = false;
+            this.kryptonRibbon1.Name = "kryptonRibbon1";
+            this.kryptonRibbon1.OverrideFocus.RibbonTab.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.OverrideFocus.RibbonTab.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.OverrideFocus.RibbonTab.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.OverrideFocus.RibbonTab.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.OverrideFocus.RibbonTab.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.OverrideFocus.RibbonTab.TextColor = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.QATLocation = ComponentFactory.Krypton.Ribbon.QATLocation.Hidden;
+            this.kryptonRibbon1.RibbonAppButton.AppButtonImage = ((System.Drawing.Image)(resources.GetObject("kryptonRibbon1.RibbonAppButton.AppButtonImage")));
+            this.kryptonRibbon1.RibbonAppButton.AppButtonShowRecentDocs = false;
+            // 
+            // kryptonRibbon1.RibbonAppButton.AppButtonSpecs
+            // 
+            this.kryptonRibbon1.RibbonAppButton.AppButtonSpecs.AddRange(new ComponentFactory.Krypton.Ribbon.ButtonSpecAppMenu[] {
+            this.AppButtonNew,
+            this.AppButtonOpen,
+            this.AppButtonSave,
+            this.AppButtonSettings,
+            this.AppButtonExit});
+            this.kryptonRibbon1.RibbonAppButton.AppButtonToolTipStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.ToolTip;
+            this.kryptonRibbon1.RibbonStrings.RecentDocuments = "Recent Workspaces";
+            this.kryptonRibbon1.RibbonStyles.BackStyle = ComponentFactory.Krypton.Toolkit.PaletteBackStyle.PanelClient;
+            this.kryptonRibbon1.RibbonStyles.GroupButtonStyle = ComponentFactory.Krypton.Toolkit.ButtonStyle.ButtonSpec;
+            this.kryptonRibbon1.RibbonStyles.GroupClusterButtonStyle = ComponentFactory.Krypton.Toolkit.ButtonStyle.Cluster;
+            this.kryptonRibbon1.RibbonStyles.GroupCollapsedButtonStyle = ComponentFactory.Krypton.Toolkit.ButtonStyle.Alternate;
+            this.kryptonRibbon1.RibbonStyles.GroupDialogButtonStyle = ComponentFactory.Krypton.Toolkit.ButtonStyle.ButtonSpec;
+            this.kryptonRibbon1.RibbonStyles.QATButtonStyle = ComponentFactory.Krypton.Toolkit.ButtonStyle.ButtonSpec;
+            this.kryptonRibbon1.RibbonStyles.ScrollerStyle = ComponentFactory.Krypton.Toolkit.ButtonStyle.Standalone;
+            this.kryptonRibbon1.RibbonTabs.AddRange(new ComponentFactory.Krypton.Ribbon.KryptonRibbonTab[] {
+            this.WorkspaceTab,
+            this.PicksTab,
+            this.DrawingsTab,
+            this.GamesTab});
+            this.kryptonRibbon1.SelectedContext = null;
+            this.kryptonRibbon1.SelectedTab = this.WorkspaceTab;
+            this.kryptonRibbon1.Size = new System.Drawing.Size(720, 115);
+            this.kryptonRibbon1.StateCheckedNormal.RibbonGroupArea.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCheckedNormal.RibbonGroupArea.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCheckedNormal.RibbonGroupArea.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCheckedNormal.RibbonGroupArea.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCheckedNormal.RibbonGroupArea.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCheckedNormal.RibbonTab.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCheckedNormal.RibbonTab.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCheckedNormal.RibbonTab.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCheckedNormal.RibbonTab.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCheckedNormal.RibbonTab.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCheckedNormal.RibbonTab.TextColor = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCheckedTracking.RibbonTab.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCheckedTracking.RibbonTab.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCheckedTracking.RibbonTab.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCheckedTracking.RibbonTab.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCheckedTracking.RibbonTab.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCheckedTracking.RibbonTab.TextColor = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppButton.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppButton.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppButton.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppButton.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppButton.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppMenuDocs.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppMenuDocs.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppMenuDocs.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppMenuDocs.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppMenuDocs.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppMenuDocsEntry.TextColor = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppMenuDocsTitle.TextColor = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppMenuInner.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppMenuInner.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppMenuInner.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppMenuInner.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppMenuInner.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppMenuOuter.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppMenuOuter.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppMenuOuter.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppMenuOuter.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonAppMenuOuter.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGeneral.DisabledDark = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGeneral.DisabledLight = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGeneral.GroupDialogDark = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGeneral.GroupDialogLight = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGeneral.GroupSeparatorDark = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGeneral.GroupSeparatorLight = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGeneral.MinimizeBarDarkColor = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGeneral.MinimizeBarLightColor = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGeneral.QATButtonDarkColor = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGeneral.QATButtonLightColor = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGeneral.TabSeparatorColor = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGeneral.TabSeparatorContextColor = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupArea.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupArea.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupArea.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupArea.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupArea.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupButtonText.TextColor = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCheckBoxText.TextColor = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCollapsedBack.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCollapsedBack.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCollapsedBack.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCollapsedBack.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCollapsedBack.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCollapsedBorder.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCollapsedBorder.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCollapsedBorder.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCollapsedBorder.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCollapsedBorder.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCollapsedFrameBack.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCollapsedFrameBack.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCollapsedFrameBack.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCollapsedFrameBack.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCollapsedFrameBack.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCollapsedFrameBorder.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCollapsedFrameBorder.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCollapsedFrameBorder.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCollapsedFrameBorder.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCollapsedFrameBorder.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupCollapsedText.TextColor = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupLabelText.TextColor = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupNormalBorder.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupNormalBorder.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupNormalBorder.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupNormalBorder.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupNormalBorder.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupNormalTitle.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupNormalTitle.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupNormalTitle.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupNormalTitle.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupNormalTitle.BackColor5 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupNormalTitle.TextColor = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonGroupRadioButtonText.TextColor = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonQATFullbar.BackColor1 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonQATFullbar.BackColor2 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonQATFullbar.BackColor3 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonQATFullbar.BackColor4 = System.Drawing.Color.Empty;
+            this.kryptonRibbon1.StateCommon.RibbonQATFullbar.BackColor5 = System.Drawing.Color.Empty;
+        }
+    }
+}
+
+namespace LotteryManager
+{
+    public partial class Form1 : KryptonForm
+    {
+        private Hashtable threadHolder = new Hashtable();
+
+        public Form1()
+        {
+            InitializeComponent();
+            LoadSettings();
+            lvwColumnSorter = new ListViewColumnSorter();
+            //Now for the IRC chat
+            chatclient = new IrcClient();
+            // Handlers are attached before any Connect, so no server event arrives unhandled.
+            chatclient.OnConnected += new EventHandler(chatclient_OnConnected);
+            chatclient.OnTopic += new TopicEventHandler(chatclient_OnTopic);
+            chatclient.OnNames += new NamesEventHandler(chatclient_OnNames);
+            chatclient.OnQueryMessage += new IrcEventHandler(chatclient_OnQueryMessage);
+            chatclient.OnJoin += new JoinEventHandler(chatclient_OnJoin);
+            chatclient.OnPart += new PartEventHandler(chatclient_OnPart);
+            chatclient.OnChannelMessage += new IrcEventHandler(chatclient_OnChannelMessage);
+            chatclient.OnTopicChange += new TopicChangeEventHandler(chatclient_OnTopicChange);
+            chatclient.OnQuit += new QuitEventHandler(chatclient_OnQuit);
+            chatclient.OnChannelAction += new ActionEventHandler(chatclient_OnChannelAction);
+            chatclient.OnChannelNotice += new IrcEventHandler(chatclient_OnChannelNotice);
+            chatclient.OnNickChange += new NickChangeEventHandler(chatclient_OnNickChange);
+            chatclient.OnCtcpRequest += new CtcpEventHandler(chatclient_OnCtcpRequest);
+            chatclient.OnCtcpReply += new CtcpEventHandler(chatclient_OnCtcpReply);
+            chatclient.OnAway += new AwayEventHandler(chatclient_OnAway);
+            chatclient.OnModeChange += new IrcEventHandler(chatclient_OnModeChange);
+            chatclient.OnQueryAction += new ActionEventHandler(chatclient_OnQueryAction);
+            chatclient.OnQueryNotice += new IrcEventHandler(chatclient_OnQueryNotice);
+
+        }
+
+        private void LoadChat()
+        {
+
+
+            ContextMenu messagemenucontext = new ContextMenu();
+            MenuItem messageitem = messagemenucontext.MenuItems.Add("Send Private Message");
+            messageitem.Click += new System.EventHandler(messageitem_Click);
+            this.ChatUserList.ContextMenu = messagemenucontext;
+
+            // Plugins are initialized only when they have no channels yet. Their channels are
+            // appended in plugin order, which fixes the ChatList indexes used when a room is
+            // picked.
+            foreach (global::Interfaces.Plugin p in Workspace.Plugins)
+            {
+                if (p.Type == global::Interfaces.PluginType.Chat)
+                {
+                    global::Interfaces.IChatPlugin IChat = (global::Interfaces.IChatPlugin)p.PluginInterface;
+
+                    if (IChat.ChatChannels.Count == 0)
+                    {
+                        IChat.Initialize();
+                    }
+
+                    foreach (global::Interfaces.LotteryChatChannel lcc in IChat.ChatChannels)
+                    {
+                        Workspace.ChatChannels.Add(lcc);
+                    }
+                }
+            }
+
+
+            // ChatList is rebuilt from Workspace.ChatChannels so that list index i always names
+            // Workspace.ChatChannels[i].
+            ChatList.Items.Clear();
+
+            foreach (global::Interfaces.LotteryChatChannel lcc in Workspace.ChatChannels)
+            {
+                ChatList.Items.Add(lcc.Name);
+            }
+
+
+            ChatPage.Visible = true;
+        }
+
+        void messageitem_Click(object sender, EventArgs e)
+        {
+            if (ChatUserList.SelectedItems.Count == 0)
+            {
+                MessageBox.Show("Please select a user");
+                return;
+            }
+
+            string name = ChatUserList.SelectedItem.ToString();
+
+            // An existing private page is reused rather than duplicated.
+            if (ChatNavigator.Pages["priv_" + name] == null)
+            {
+                ChatAddPage(name, "priv_");
+            }
+        }
+
+        void ChatNavigator_CloseAction(object sender, CloseActionEventArgs e)
+        {
+            if (chatclient.IsConnected) //we're leaving the channel, so let's notify that
+            {
+                // Item.Text is the raw channel name with its '#', which is the form JoinedChannels
+                // and RfcPart expect.
+                string delchan = e.Item.Text;
+
+                // Private pages carry a nick rather than a channel, so only real joined channels
+                // are parted. The check also prevents a second PART when OnPart closes the page
+                // itself.
+                if (chatclient.JoinedChannels.Contains(delchan))
+                {
+                    chatclient.RfcPart(e.Item.Text);
+                }
+
+
+
+            }
+        }
+
+        private void StartIRC()
+        {
+            try
+            {
+                // This loop only ends when an exception escapes Invoke or Listen. The thread is a
+                // background thread, so it stops when the form closes.
+                while (1 == 1)
+                {
+                    //NOTE: You just use a .Invoke method instead of a .BeginInvoke
+                    IRCListenDelegate id = new IRCListenDelegate(IRCListen);
+                    // Invoke is synchronous, so Listen(false) and every chatclient event it raises
+                    // run on the UI thread. That is what lets the handlers below touch controls
+                    // directly. BeginInvoke would queue calls faster than they finish.
+                    this.Invoke(id, new object[] { false });
+                    System.Threading.Thread.Sleep(1);
+                }
+            }
+            catch (Exception er)
+            {
+                MessageBox.Show(er.Message, "IRC Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        //this is our thread proc. It listens to our irc object for new messages.
+        private void IRCListen(bool val)
+        {
+            chatclient.Listen(val);
+        }
+
+        private void ChatList_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (chatclient.IsConnected)
+                {
+                    // Switching rooms on the same server reuses the connection. A room on another
+                    // server needs a disconnect first.
+                    if (chatclient.Address == Workspace.ChatChannels[ChatList.SelectedIndex].Server)
+                    {
+                        string channame = Workspace.ChatChannels[ChatList.SelectedIndex].Name;
+
+                        //has to leave all the channels it's in before joining another
+                        if (chatclient.JoinedChannels.Count != 0)
+                        {
+                            string leavechan = chatclient.JoinedChannels[0];
+                            chatclient.RfcPart(leavechan);
+
+                        }
+
+                        if (chatclient.JoinedChannels.Contains(channame))
+                        {
+                            MessageBox.Show("You already joined this channel");
+                        }
+                        else
+                        {
+                            chatclient.RfcJoin(channame);
+                        }
+
+                        return;
+                    }
+
+                    MessageBox.Show("Please disconnect from current server to change rooms.", "Please disconnect", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+
+                string server = Workspace.ChatChannels[ChatList.SelectedIndex].Server;
+                int port = Workspace.ChatChannels[ChatList.SelectedIndex].Port;
+
+
+                //Normal IRC Crud
+                chatclient.CtcpVersion = Application.ProductName;
+
+                // Sends are spaced 200 ms apart, so bursts of outgoing lines are queued rather
+                // than sent at once.
+                chatclient.SendDelay = 200;
+                chatclient.AutoRetry = true;
+                // Channel syncing fills JoinedChannels and GetChannel(...).Users, and the join,
+                // part and close handlers read both. Set this before Connect.
+                chatclient.ActiveChannelSyncing = true;
+
+                //Here we connect to the irc server
+                chatclient.Connect(server, port);
+
+                Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(StartIRC));
+                // threadCount is post-incremented, so the first thread is stored under key 0 but
+                // named "Thread ID: 1".
+                threadHolder.Add(threadCount++, t);
+                t.Name = "Thread ID: " + threadCount;
+                t.IsBackground = true;
+                //allows this thread to be killed when the form is closed
+                t.Start();
+            }
+            catch (Exception er)
+            {
+                MessageBox.Show(er.Message, "ChatList Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        //client events
+        void chatclient_OnQueryNotice(object sender, IrcEventArgs e)
+        {
+            try
+            {
+                if (e.Data.RawMessage != null && e.Data.RawMessage.Contains("NOTICE"))
+                {
+                    // The shown text is everything from "NOTICE" onward in the raw line, not just
+                    // the message body.
+                    int ind = e.Data.RawMessage.IndexOf("NOTICE");
+                    string message = e.Data.RawMessage.Substring(ind);
+
+
+                    if (e.Data.Nick != null)
+                    {
+
+                        // A private page is created on the first notice from a nick, then fetched
+                        // again so the write goes to it.
+                        if (ChatNavigator.Pages["priv_" + e.Data.Nick] == null)
+                        {
+                            ChatAddPage(e.Data.Nick, "priv_");
+                        }
+
+                        KryptonPage page = ChatNavigator.Pages["priv_" + e.Data.Nick];
+
+                        if (e.Data.Nick != null)
+                        {
+                            ChatBoxUpdate(page, e.Data.Nick + " sent notice: \n" + message);
+                        }
+                        else if (e.Data.From != null)
+                        {
+                            ChatBoxUpdate(page, e.Data.From + " sent notice: \n" + message);
+                        }
+                    }
+
+                }
+            }
+            catch (Exception er)
+            {
+                MessageBox.Show(er.Message);
+            }
+        }
+        void chatclient_OnQueryAction(object sender, ActionEventArgs e)
+        {
+            try
+            {
+                if (e.Data.RawMessage != null && e.Data.RawMessage.Contains("ACTION") && e.Data.Nick != null)
+                {
+
+                    // Same page-per-nick rule as private messages.
+                    if (ChatNavigator.Pages["priv_" + e.Data.Nick] == null)
+                    {
+                        ChatAddPage(e.Data.Nick, "priv_");
+                    }
+
+                    KryptonPage page = ChatNavigator.Pages["priv_" + e.Data.Nick];
+                    ChatBoxUpdate(page, e.Data.Nick + " " + e.ActionMessage);
+                }
+            }
+            catch (Exception er)
+            {
+                MessageBox.Show(er.Message);
+            }
+        }
+        void chatclient_OnModeChange(object sender, IrcEventArgs e)
+        {
+            try
+            {
+                string mode = string.Empty;
+
+                if (e.Data.RawMessage != null && e.Data.RawMessage.Contains("MODE"))
+                {
+                    // If the raw line has no "MODE", the mode text stays empty and only the sender
+                    // is shown.
+                    int ind = e.Data.RawMessage.IndexOf("MODE");
+                    mode = e.Data.RawMessage.Substring(ind);
+                }
+
+                if (e.Data.Nick != null)
+                {
+                    ChatBoxUpdate(e.Data.Channel, e.Data.Nick + " sets mode: \n" + mode);
+                }
+                else if (e.Data.From != null)
+                {
+                    ChatBoxUpdate(e.Data.Channel, e.Data.From + " sets mode: \n" + mode);
+                }
+
+
+            }
+            catch (Exception er)
+            {
+                MessageBox.Show(er.Message, "Channel Mode Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+        void chatclient_OnAway(object sender, AwayEventArgs e)
+        {
+            MessageBox.Show("Away Message: " + e.Who + e.AwayMessage);
+        }
+        void chatclient_OnCtcpReply(object sender, CtcpEventArgs e)
+        {
+            MessageBox.Show(e.CtcpCommand + e.Data.Message);
+        }
+        void chatclient_OnCtcpRequest(object sender, CtcpEventArgs e)
+        {
+            if (e.Data.Channel != null)
+            {
+                ChatBoxUpdate(e.Data.Channel, e.CtcpCommand + " " + e.CtcpParameter + "\n");
+            }
+        }
+        void chatclient_OnNickChange(object sender, NickChangeEventArgs e)
+        {
+            try
+            {
+                // A nick is renamed only if it is listed. The new nick goes to the end of the
+                // list, not to the old position.
+                if (ChatUserList.Items.Contains(e.OldNickname))
+                {
+                    ChatUserList.Items.Remove(e.OldNickname);
+                    ChatUserList.Items.Add(e.NewNickname);
+                }
+            }
+            catch (Exception er)
+            {
+                MessageBox.Show(er.Message, "Nick Change Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+        void chatclient_OnChannelNotice(object sender, IrcEventArgs e)
+        {
+            try
+            {
+                string message = string.Empty;
+
+                if (e.Data.Channel != null)
+                {
+                    if (e.Data.RawMessage != null && e.Data.RawMessage.Contains("NOTICE"))
+                    {
+                        int ind = e.Data.RawMessage.IndexOf("NOTICE");
+                        message = e.Data.RawMessage.Substring(ind);
+                    }
+
+                    if (e.Data.Nick != null)
+                    {
+                        ChatBoxUpdate(e.Data.Channel, e.Data.Nick + " sent notice: \n" + message);
+                    }
+                    else if (e.Data.From != null)
+                    {
+                        ChatBoxUpdate(e.Data.Channel, e.Data.From + " sent notice: \n" + message);
+                    }
+                }
+
+            }
+            catch (Exception er)
+            {
+                MessageBox.Show(er.Message);
+            }
+        }
+        void chatclient_OnChannelAction(object sender, ActionEventArgs e)
+        {
+
+            // The plain overload appends the line, and the color overload then recolors the first
+            // match of that text.
+            ChatBoxUpdate(e.Data.Channel, e.Data.Nick + " " + e.ActionMessage);
+            ChatBoxUpdate(e.Data.Channel, e.Data.Nick + " " + e.ActionMessage, Color.Purple);
+
+
+        }
+        void chatclient_OnQuit(object sender, QuitEventArgs e)
+        {
+            try
+            {
+                if (e.Data.Channel != null)
+                {
+                    ChatBoxUpdate(e.Data.Channel, e.Who + " has quit");
+                }
+
+                // QUIT lines usually carry no channel, so the user is removed from the list even
+                // when nothing is written to a chat box.
+                ChatUserList.Items.Remove(e.Who);
+            }
+            catch (Exception er)
+            {
+                MessageBox.Show(er.Message, "Quit Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+        void chatclient_OnTopicChange(object sender, TopicChangeEventArgs e)
+        {
+            if (e.Data.Channel != null)
+            {
+                ChatBoxUpdate(e.Channel, e.Who + " changed the topic: " + e.NewTopic);
+            }
+        }
+        void chatclient_OnChannelMessage(object sender, IrcEventArgs e)
+        {
+            if (e.Data.Channel != null)
+            {
+                // The line is appended first, then the sender's nick is recolored.
+                ChatBoxUpdate(e.Data.Channel, "<" + e.Data.Nick + "> " + e.Data.Message);
+                ChatBoxUpdate(e.Data.Channel, e.Data.Nick, Color.Red);
+            }
+        }
+        void chatclient_OnPart(object sender, PartEventArgs e)
+        {
+            // When we part, the channel's tab is closed. When someone else parts, the user list is
+            // rebuilt from the synced channel.
+            if (chatclient.IsMe(e.Who))
+            {
+                if (e.Channel != null)
+                {
+                    //get rid all those pesky characters for the tab key
+
+                    string chan = Regex.Replace(e.Channel, @"[^\w\.@-]", "");
+                    ChatNavigator.PerformCloseAction(ChatNavigator.Pages[chan]);
+
+                }
+            }
+            else
+            {
+                if (e.Channel != null)
+                {
+                    string chan = Regex.Replace(e.Channel, @"[^\w\.@-]", "");
+
+                    KryptonRichTextBox box = (KryptonRichTextBox)ChatNavigator.Pages[chan].Controls["messages"];
+
+                    if (e.PartMessage.Length > 0)
+                    {
+                        ChatBoxUpdate(e.Channel, e.Data.Nick + " has left " + e.Channel + "\n(" + e.PartMessage + ")");
+                    }
+                    else
+                    {
+                        ChatBoxUpdate(e.Channel, e.Data.Nick + " has left " + e.Channel);
+                    }
+
+
+                    // The list is cleared and refilled from the synced user set rather than
+                    // edited, so it always mirrors GetChannel's view. The heading reads like
+                    // "Users: 12(User limit 0)".
+                    ChatUserList.Items.Clear();
+
+                    Meebey.SmartIrc4net.Channel c = chatclient.GetChannel(e.Channel);
+
+
+                    foreach (DictionaryEntry dt in c.Users)
+                    {
+                        ChannelUser user = (ChannelUser)dt.Value;
+                        ChatUserList.Items.Add(user.Nick);
+                    }
+
+                    string limit = "(User limit " + c.UserLimit.ToString() + ")";
+
+                    ChatUserListGroup.ValuesSecondary.Heading = "Users: " + c.Users.Count.ToString() + limit;
+                }
+            }
+        }
+
+        //Updates text to screen
+        private void ChatBoxUpdate(string channel, string message)
+        {
+            try
+            {
+                //get rid all those pesky characters for the tab key
+                string chan = Regex.Replace(channel, @"[^\w\.@-]", "");
+
+
+                // A channel made only of stripped characters, such as "#", gives an empty name
+                // with no page to write to.
+                if (chan == "")
+                {
+                    return;
+                }
+
+                KryptonRichTextBox box = (KryptonRichTextBox)ChatNavigator.Pages[chan].Controls["irctbl_" + chan].Controls["ircmsg_" + chan];
+
+
+                if (box != null)
+                {
+                    box.AppendText(message + Environment.NewLine);
+                }
+
+            }
+            catch (Exception er)
+            {
+                MessageBox.Show(er.Message, "Chat Box Update Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void ChatBoxUpdate(KryptonPage page, string message)
+        {
+            try
+            {
+                KryptonRichTextBox box = (KryptonRichTextBox)page.Controls["irctbl_" + page.Name].Controls["ircmsg_" + page.Name];
+
+                if (box != null)
+                {
+                    box.AppendText(message + Environment.NewLine);
+                }
+
+            }
+            catch (Exception er)
+            {
+                MessageBox.Show(er.Message, "Chat Box Page Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void ChatBoxUpdate(string channel, string nick, Color color)
+        {
+            try
+            {
+
+                //get rid all those pesky characters for the tab key
+                string chan = Regex.Replace(channel, @"[^\w\.@-]", "");
+
+                if (chan == "")
+                {
+                    return;
+                }
+
+                KryptonRichTextBox box = (KryptonRichTextBox)ChatNavigator.Pages[chan].Controls["irctbl_" + chan].Controls["ircmsg_" + chan];
+
+                if (box != null)
+                {
+                    // Find selects the first case-sensitive match anywhere in the box.
+                    // SelectionColor then recolors whatever is selected, so this overload must run
+                    // after the text has been appended.
+                    box.Find(nick, RichTextBoxFinds.MatchCase);
+                    box.SelectionColor = color;
+                }
+            }
+            catch (Exception er)
+            {
+                MessageBox.Show(er.Message, "Chat Box Color Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+            }
+
+        }
+
+        private void ChatAddPage(string pagename, string pageprefix)
+        {
+
+            KryptonPage page = new KryptonPage();
+            page.Text = pagename;
+            // Page names keep only word characters, '.', '@' and '-', so "#lotto" becomes "lotto".
+            // Channel pages get an empty prefix and private pages get "priv_". ChatBoxUpdate
+            // strips names the same way, so a page's Name can be passed back in unchanged.
+            page.Name = pageprefix + Regex.Replace(pagename, @"[^\w\.@-]", "");
+
+            //create textbox
+            KryptonRichTextBox messages = new KryptonRichTextBox();
+            // ChatBoxUpdate finds the text box by the names "irctbl_" + page.Name and "ircmsg_" +
+            // page.Name. Renaming either control breaks every chat update.
+            messages.Name = "ircmsg_" + page.Name;
+            messages.ReadOnly = true;
+            messages.Dock = DockStyle.Fill;
+
+            TableLayoutPanel tbl = new TableLayoutPanel();
+            tbl.Name = "irctbl_" + page.Name;
+            tbl.Dock = DockStyle.Fill;
+            tbl.Size = new Size(367, 317);
+            tbl.ColumnCount = 1;
+            tbl.Location = new Point(0, 0);
+            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
+            tbl.RowCount = 2;
+            // Messages take 90% of the page height and the input line takes 10%.
+            tbl.RowStyles.Add(new RowStyle(SizeType.Percent, 90));
+            tbl.RowStyles.Add(new RowStyle(SizeType.Percent, 10));
+
+            KryptonTextBox input = new KryptonTextBox();
+            input.Dock = DockStyle.Fill;
+            input.KeyDown += new KeyEventHandler(text_KeyDown);
+
+            tbl.Controls.Add(messages, 0, 0);
+            tbl.Controls.Add(input, 0, 1);
+
+            page.Controls.Add(tbl);
+
+            this.ChatNavigator.Pages.Add(page);
+
+        }
+
+        //join event
+        private void chatclient_OnJoin(object sender, JoinEventArgs e)
+        {
+            if (chatclient.IsMe(e.Who))
+            {
+                if (e.Channel != null)
+                {
+                    // The page must exist before the first ChatBoxUpdate, which looks it up by the
+                    // stripped channel name.
+                    ChatAddPage(e.Channel, string.Empty);  //get rid all those pesky characters for the channel name
+
+                    ChatBoxUpdate(e.Channel, "now talking in " + e.Channel);
+                    ChatBoxUpdate(e.Channel, "now talking in " + e.Channel, Color.Green);
+                }
+            }
+            else
+            {
+                if (e.Channel != null)
+                {
+                    ChatBoxUpdate(e.Channel, e.Data.Nick + " has joined " + e.Data.Channel);
+                    ChatBoxUpdate(e.Channel, e.Who, Color.Red);
+
+                    // Same rebuild as on part: the list and count come from the synced channel
+                    // after the new user is added.
+                    ChatUserList.Items.Clear();
+                    Meebey.SmartIrc4net.Channel c = chatclient.GetChannel(e.Channel);
+
+
+                    foreach (DictionaryEntry dt in c.Users)
+                    {
+                        ChannelUser user = (ChannelUser)dt.Value;
+
+                        ChatUserList.Items.Add(user.Nick);
+                    }
+
+                    string limit = "(User limit " + c.UserLimit.ToString() + ")";
+
+                    ChatUserListGroup.ValuesSecondary.Heading = "Users: " + c.Users.Count.ToString() + limit;
+                }
+            }
+
+
+        }
+
+        private void text_KeyDown(object sender, KeyEventArgs e)
+        {
+            KryptonTextBox box = sender as KryptonTextBox;
+
+            if (e.KeyCode == Keys.Return && box.Text.Length > 0)  //return button
+            {
+                // Lines starting with '/' are discarded without being sent.
+                if (box.Text[0] == '/') { box.Text = string.Empty; return; }
+
+                if (chatclient.IsConnected)
+                {
+
+                    // This relies on ChatAddPage nesting the input in a TableLayoutPanel directly
+                    // on the page.
+                    KryptonPage page = (KryptonPage)box.Parent.Parent;
+
+                    // page.Text holds the unstripped channel or nick, so the message goes to the
+                    // real target rather than to the sanitized page name.
+                    chatclient.SendMessage(SendType.Message, page.Text, box.Text);
+                    ChatBoxUpdate(page, "<" + chatclient.Nickname + "> " + box.Text);
+                    ChatBoxUpdate(page.Name, chatclient.Nickname, Color.Blue);
+                    box.Text = string.Empty;
+
+
+                }
+            }
+        }
+
+        private void chatclient_OnQueryMessage(object sender, IrcEventArgs e)
+        {
+            if (e.Data.RawMessage != null && e.Data.RawMessage.Contains("PRIVMSG") && e.Data.Nick != null)
+            {
+
+                // The first private message from a nick opens its page, and later ones reuse it.
+                if (ChatNavigator.Pages["priv_" + e.Data.Nick] == null)
+                {
+                    ChatAddPage(e.Data.Nick, "priv_");
+                }
+
+                KryptonPage page = ChatNavigator.Pages["priv_" + e.Data.Nick];
+
+                ChatBoxUpdate(page, "<" + e.Data.Nick + "> " + e.Data.Message);
+
+            }
+
+        }
+
+        private void chatclient_OnNames(object sender, NamesEventArgs e)
+        {
+            // A names reply replaces the whole list rather than merging into it.
+            ChatUserList.Items.Clear();
+            foreach (string s in e.UserList)
+            {
+                ChatUserList.Items.Add(s);
+            }
+        }
+
+        private void chatclient_OnTopic(object sender, TopicEventArgs e)
+        {
+            if (e.Channel != null)
+            {
+                ChatBoxUpdate(e.Channel, "Topic: " + e.Topic);
+                ChatBoxUpdate(e.Channel, "Topic: " + e.Topic, Color.Orange);
+            }
+        }
+
+        void chatclient_OnConnected(object sender, EventArgs e)
+        {
+            string name = UserSettings.Default.chatname;
+            string nick = UserSettings.Default.chatnick;
+
+            // Empty settings fall back to defaults, so Login never receives an empty real name or
+            // nick.
+            if (name == string.Empty)
+            {
+                name = "lottery player";
+            }
+
+            if (nick == string.Empty)
+            {
+                // Next(1, 1000) excludes 1000, so the generated nick ranges from "lottouser1" to
+                // "lottouser999".
+                Random rnd = new Random();
+                int i = rnd.Next(1, 1000);
+                nick = "lottouser" + i;
+            }
+
+            chatclient.Login(nick, name);
+            // ChatList indexes line up with Workspace.ChatChannels, so the channel that triggered
+            // Connect is joined once login completes.
+            string channel = Workspace.ChatChannels[ChatList.SelectedIndex].Name;
+            chatclient.RfcJoin(channel);
+        }
+
+        private void LoadSettings()
+        {
+            // Saving settings applies the theme and, if connected, renames the nick without a
+            // restart.
+            UserSettings.Default.SettingsSaving += new SettingsSavingEventHandler(Default_UserSettingsSaving);
+        }
+
+        void Default_UserSettingsSaving(object sender, CancelEventArgs e)
+        {
+            kryptonManager1.GlobalPaletteMode = UserSettings.Default.theme;
+
+            //change the nick if it's connected and the chat nickname settings have been changed
+            if (chatclient.IsConnected)
+            {
+                // A nick request is sent only when the saved nick differs from the current one.
+                if (UserSettings.Default.chatnick != chatclient.Nickname)
+                {
+                    chatclient.RfcNick(UserSettings.Default.chatnick);
+                }
+            }
+
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            // The last workspace is reopened only when the setting is on and the file still
+            // exists. Otherwise a fresh workspace starts.
+            if (UserSettings.Default.workspace_startup && File.Exists(UserSettings.Default.workspace))
+            {
+                LoadWorkspace(UserSettings.Default.workspace);
+                OpenFile(UserSettings.Default.workspace);
+            }
+            else
+            {
+                this.NewWorkspace();
+                this.LoadGames(string.Empty);
+            }
+        }
+
+        private void Picks_RowChanged(object sender, System.Data.DataRowChangeEventArgs e)
+        {
+            // Every RowChanged event appends a new list item. Existing items are not replaced.
+            this.lvwPicks.BeginUpdate();
+            LotteryManager.Interfaces.Pick pick = new LotteryManager.Interfaces.Pick(this.Workspace.SelectedGame, e.Row);
+            this.lvwPicks.Items.Add(pick.ToListViewItem());
+            this.lvwPicks.EndUpdate();
+        }
+
+        private void Picks_TableCleared(object sender, System.Data.DataTableClearEventArgs e)
+        {
+            // Clearing the table clears the list too, keeping the two in step.
+            this.lvwPicks.Items.Clear();
+        }
+
+        private void Drawings_RowChanged(object sender, System.Data.DataRowChangeEventArgs e)
+        {
+            this.lvwDrawings.BeginUpdate();
+            LotteryManager.Interfaces.Pick pick = new LotteryManager.Interfaces.Pick(this.Workspace.SelectedGame, e.Row);
+            this.lvwDrawings.Items.Add(pick.ToListViewItem());
+            this.lvwDrawings.EndUpdate();
+        }
+
+        private void Drawings_TableCleared(object sender, System.Data.DataTableClearEventArgs e)
+        {
+            // Same as for picks: the drawings list follows its table when the table is cleared.
+            this.lvwDrawings.Items.Clear();
+        }
+
+
+
+    }
 }

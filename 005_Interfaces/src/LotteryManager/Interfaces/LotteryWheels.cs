@@ -1,0 +1,26 @@
+using System.Collections;
+
+namespace LotteryManager.Interfaces
+{
+    public class LotteryWheels : CollectionBase
+    {
+        public LotteryWheel this[int index]
+        {
+            get { return (LotteryWheel)List[index]; }
+            set { List[index] = value; }
+        }
+
+        public void Add(LotteryWheel wheel)
+        {
+            List.Add(wheel);
+        }
+
+        public void AddRange(LotteryWheel[] wheels)
+        {
+            foreach (LotteryWheel w in wheels)
+            {
+                List.Add(w);
+            }
+        }
+    }
+}
