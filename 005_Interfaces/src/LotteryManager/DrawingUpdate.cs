@@ -201,7 +201,7 @@ namespace LotteryManager
         {
             if (game.Name == "Powerball")
             {
-                loadpowerball("http://powerball.com/powerball/winnums-text.txt");
+                loadpowerball(UserSettings.Default.powerballurl);
                 // Sorts the downloaded picks before Generate copies them into the table in that
                 // order.
                 PowerBallResults.Picks.Sort();
@@ -344,7 +344,7 @@ namespace LotteryManager
 		{
 			if (game.Name == "Mega Millions")
 			{
-				loadNumbers("http://megamillions.com/winningpicks/download_numbers_execute.asp?game=15");
+				loadNumbers(UserSettings.Default.megamillionsurl);
 				return true;
 			}
 
