@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Specialized;
 using System.Data;
 using System.Windows.Forms;
+using LotteryManager;
 using LotteryManager.Interfaces;
 using Interfaces;
 

@@ -19,6 +19,10 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using CookComputing.XmlRpc;
 using LotteryManager.Interfaces;
+using System.Net;
+using System.Numerics;
+using System.Text;
+using Combinatorial;
 
 namespace LotteryManager
 {
@@ -1561,7 +1565,1425 @@ namespace LotteryManager
             this.lvwDrawings.Items.Clear();
         }
 
+        #region Workspace
+        /// <summary>
+        /// Invoked on the UI thread by StartIRC to read what the chat server sent.
+        /// </summary>
+        private delegate void IRCListenDelegate(bool val);
 
+        /// <summary>
+        /// A fresh workspace: the plug-ins are loaded and their games, wheels, filters, news feeds
+        /// and chat channels are put into it and into the lists.
+        /// </summary>
+        internal void NewWorkspace()
+        {
+            Workspace = new GameWorkspace();
+            Workspace.GameInfoAdded += new GameWorkspace.GameInfoAdd(Workspace_GameInfoAdded);
+            Workspace.NewsfeedAdded += new GameWorkspace.NewsfeedAdd(Workspace_NewsfeedAdded);
+            Workspace.OnDrawingsUpdated += new GameWorkspace.DrawingsUpdate(Workspace_OnDrawingsUpdated);
+            Workspace.OnGameChanged += new GameWorkspace.GameChange(Workspace_OnGameChanged);
+            Workspace.Plugins.LoadPlugins();
 
+            foreach (Plugin p in Workspace.Plugins)
+            {
+                p.PluginInterface.SetWorkspace(Workspace);
+                switch (p.Type)
+                {
+                    case PluginType.Game:
+                        p.PluginInterface.Initialize();
+                        foreach (GameInfo info in ((IGamePlugin)p.PluginInterface).Games)
+                            Workspace.AddGameInfo(info);
+                        break;
+                    case PluginType.Wheel:
+                        p.PluginInterface.Initialize();
+                        foreach (LotteryWheel wheel in ((IWheelPlugin)p.PluginInterface).Wheels)
+                            Workspace.Wheels.Add(wheel);
+                        break;
+                    case PluginType.Filter:
+                        p.PluginInterface.Initialize();
+                        foreach (IFilter filter in ((IFilterPlugin)p.PluginInterface).Filters)
+                            Workspace.Filters.Add(filter);
+                        break;
+                    case PluginType.Newsfeed:
+                        p.PluginInterface.Initialize();
+                        foreach (RssFeed feed in ((INewsfeedPlugin)p.PluginInterface).Newsfeeds)
+                            Workspace.Newsfeeds.Add(feed);
+                        break;
+                }
+            }
+
+            ClearGameViews();
+            FillList(PicksList, "Favorite", "Wheel", "Random", "All");
+            FillList(WinningsList, "Favorite", "Wheel", "Random", "All");
+            FillList(DrawingsList, "All", "Last " + Workspace.DrawingCutoff);
+            Workspace_NewsfeedAdded();
+            LoadChat();
+        }
+
+        private static void FillList(KryptonListBox list, params string[] items)
+        {
+            list.Items.Clear();
+            list.Items.AddRange(items);
+        }
+
+        /// <summary>
+        /// A new workspace for the file, before OpenFile reads it.
+        /// </summary>
+        private void LoadWorkspace(string file)
+        {
+            NewWorkspace();
+            LoadGames(string.Empty);
+            Workspace.Filename = file;
+        }
+
+        /// <summary>
+        /// Selects the game a workspace file was saved with and refills its drawings and picks.
+        /// </summary>
+        internal void OpenFile(string file)
+        {
+            DataSet ds = new DataSet();
+            ds.ReadXml(file);
+            DataRow game = ds.Tables["Game"].Rows[0];
+
+            foreach (DataRow row in Workspace.Games.Rows)
+            {
+                if ((string)row["Name"] == (string)game["Name"] && (string)row["State"] == (string)game["State"])
+                {
+                    Play((int)row["ID"]);
+                    break;
+                }
+            }
+
+            if (Workspace.SelectedGame == null)
+                throw new InvalidDataException("The game " + game["Name"] + " of " + file + " is not installed.");
+
+            CopyRows(ds.Tables["Drawings"], Workspace.Drawings);
+            CopyRows(ds.Tables["Picks"], Workspace.Picks);
+            Workspace.Filename = file;
+        }
+
+        private static void CopyRows(DataTable from, DataTable to)
+        {
+            if (from == null)
+                return;
+
+            foreach (DataRow saved in from.Rows)
+            {
+                DataRow row = to.NewRow();
+                foreach (DataColumn col in to.Columns)
+                {
+                    if (!from.Columns.Contains(col.ColumnName) || saved[col.ColumnName] == DBNull.Value)
+                        continue;
+                    if (col.DataType.IsEnum)
+                        row[col] = Enum.Parse(col.DataType, (string)saved[col.ColumnName]);
+                    else
+                        row[col] = Convert.ChangeType(saved[col.ColumnName], col.DataType);
+                }
+                to.Rows.Add(row);
+            }
+        }
+
+        /// <summary>
+        /// Writes the selected game's name, country and state, its drawings and its picks to one
+        /// XML file, and remembers the file as the last workspace.
+        /// </summary>
+        internal void SaveFile(string file)
+        {
+            DataSet ds = new DataSet("Workspace");
+            DataTable game = ds.Tables.Add("Game");
+            game.Columns.Add("Name");
+            game.Columns.Add("Country");
+            game.Columns.Add("State");
+            game.Rows.Add(Workspace.SelectedGame.Name, Workspace.SelectedGame.Country, Workspace.SelectedGame.State);
+            ds.Tables.Add(Workspace.Drawings.Copy());
+            ds.Tables.Add(Workspace.Picks.Copy());
+            ds.WriteXml(file);
+
+            Workspace.Filename = file;
+            UserSettings.Default.workspace = file;
+            UserSettings.Default.Save();
+        }
+
+        private void kryptonRibbonGroupButton1_Click(object sender, EventArgs e)
+        {
+            NewWorkspace();
+            LoadGames(string.Empty);
+        }
+
+        private void kryptonRibbonGroupButton2_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Filter = "Workspace (*.xml)|*.xml|All files (*.*)|*.*";
+            if (dialog.ShowDialog() != DialogResult.OK)
+                return;
+
+            try
+            {
+                LoadWorkspace(dialog.FileName);
+                OpenFile(dialog.FileName);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Open", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void kryptonRibbonGroupButton3_Click(object sender, EventArgs e)
+        {
+            if (!GameSelected())
+                return;
+
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.Filter = "Workspace (*.xml)|*.xml";
+            dialog.FileName = Workspace.Filename;
+            if (dialog.ShowDialog() == DialogResult.OK)
+                SaveFile(dialog.FileName);
+        }
+
+        /// <summary>
+        /// The list of the panel shown.
+        /// </summary>
+        private ListView ShownList()
+        {
+            if (Panels.SelectedPanel == GamesPanel) return lvwGames;
+            if (Panels.SelectedPanel == PicksPanel) return lvwPicks;
+            if (Panels.SelectedPanel == DrawingsPanel) return lvwDrawings;
+            if (Panels.SelectedPanel == WinningsPanel) return lvwWinnings;
+            if (Panels.SelectedPanel == StatsPanel) return lvwStatistics;
+            return null;
+        }
+
+        private void kryptonRibbonGroupButton4_Click(object sender, EventArgs e)
+        {
+            ListView list = ShownList();
+            if (list == null)
+                return;
+
+            foreach (ListViewItem item in list.Items)
+                item.Selected = true;
+        }
+
+        /// <summary>
+        /// The selected rows of a list as text lines, columns separated by tabs.
+        /// </summary>
+        internal static string CopyText(ListView list)
+        {
+            StringBuilder text = new StringBuilder();
+            foreach (ListViewItem item in list.SelectedItems)
+            {
+                string[] cells = new string[item.SubItems.Count];
+                for (int i = 0; i < cells.Length; i++)
+                    cells[i] = item.SubItems[i].Text;
+                text.AppendLine(string.Join("\t", cells));
+            }
+            return text.ToString();
+        }
+
+        private void kryptonRibbonGroupButton5_Click(object sender, EventArgs e)
+        {
+            ListView list = ShownList();
+            if (list == null || list.SelectedItems.Count == 0)
+            {
+                MessageBox.Show("Please select the rows to copy.");
+                return;
+            }
+            Clipboard.SetText(CopyText(list));
+        }
+
+        /// <summary>
+        /// Removes the selected picks or drawings from their table and their list.
+        /// </summary>
+        internal void DeleteSelected(ListView list, DataTable table)
+        {
+            foreach (ListViewItem item in list.SelectedItems)
+            {
+                foreach (DataRow row in table.Rows)
+                {
+                    if (row["ID"].Equals(item.Tag))
+                    {
+                        table.Rows.Remove(row);
+                        break;
+                    }
+                }
+                list.Items.Remove(item);
+            }
+        }
+
+        private void kryptonRibbonGroupButton6_Click(object sender, EventArgs e)
+        {
+            ListView list = ShownList();
+            if ((list != lvwPicks && list != lvwDrawings) || list.SelectedItems.Count == 0)
+            {
+                MessageBox.Show("Please select the picks or drawings to delete.");
+                return;
+            }
+            DeleteSelected(list, (list == lvwPicks) ? Workspace.Picks : Workspace.Drawings);
+        }
+
+        private void kryptonRibbonGroupButton7_Click(object sender, EventArgs e)
+        {
+            Form settings = new Form();
+            settings.Text = "Settings";
+            settings.ClientSize = new Size(420, 480);
+            PropertyGrid grid = new PropertyGrid();
+            grid.Dock = DockStyle.Fill;
+            grid.SelectedObject = UserSettings.Default;
+            FlowLayoutPanel buttons = new FlowLayoutPanel();
+            buttons.Dock = DockStyle.Bottom;
+            buttons.FlowDirection = FlowDirection.RightToLeft;
+            buttons.Height = 34;
+            Button cancel = new Button();
+            cancel.Text = "Cancel";
+            cancel.DialogResult = DialogResult.Cancel;
+            Button ok = new Button();
+            ok.Text = "OK";
+            ok.DialogResult = DialogResult.OK;
+            buttons.Controls.Add(cancel);
+            buttons.Controls.Add(ok);
+            settings.Controls.Add(grid);
+            settings.Controls.Add(buttons);
+            settings.AcceptButton = ok;
+            settings.CancelButton = cancel;
+
+            if (settings.ShowDialog(this) == DialogResult.OK)
+                UserSettings.Default.Save();
+            else
+                UserSettings.Default.Reload();
+        }
+
+        private void kryptonRibbonGroupButton26_Click(object sender, EventArgs e)
+        {
+            string file = Path.Combine(Application.StartupPath, "README.md");
+            if (!File.Exists(file))
+            {
+                MessageBox.Show("The documentation " + file + " is missing.");
+                return;
+            }
+
+            Form doc = new Form();
+            doc.Text = "Documentation";
+            doc.ClientSize = new Size(640, 480);
+            TextBox text = new TextBox();
+            text.Multiline = true;
+            text.ReadOnly = true;
+            text.ScrollBars = ScrollBars.Both;
+            text.Dock = DockStyle.Fill;
+            text.Font = new Font(FontFamily.GenericMonospace, 9);
+            text.Text = File.ReadAllText(file).Replace("\n", Environment.NewLine);
+            doc.Controls.Add(text);
+            doc.ShowDialog(this);
+        }
+
+        private void kryptonRibbonGroupButton10_Click(object sender, EventArgs e)
+        {
+            new AboutBox().ShowDialog(this);
+        }
+
+        private void AppButtonExit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (Workspace != null)
+                Workspace.SaveFilterSettings();
+            UserSettings.Default.Save();
+
+            if (chatclient.IsConnected)
+                chatclient.Disconnect();
+        }
+
+        /// <summary>
+        /// Shows the panel of the page chosen in the navigator.
+        /// </summary>
+        private void kryptonNavigator1_SelectedPageChanged(object sender, EventArgs e)
+        {
+            KryptonPage page = Navigator.SelectedPage;
+            if (page == PicksPage) Panels.SelectedPanel = PicksPanel;
+            else if (page == DrawingsPage) Panels.SelectedPanel = DrawingsPanel;
+            else if (page == GamesPage) Panels.SelectedPanel = GamesPanel;
+            else if (page == StatsPage) Panels.SelectedPanel = StatsPanel;
+            else if (page == WinningsPage) Panels.SelectedPanel = WinningsPanel;
+            else if (page == NewsPage) Panels.SelectedPanel = NewsPanel;
+            else if (page == ChatPage) Panels.SelectedPanel = ChatPanel;
+        }
+        #endregion
+
+        #region Games
+        /// <summary>
+        /// Says so when no game is played yet.
+        /// </summary>
+        private bool GameSelected()
+        {
+            if (Workspace != null && Workspace.SelectedGame != null)
+                return true;
+
+            MessageBox.Show("Please play a game first (Games tab, Play Game).");
+            return false;
+        }
+
+        private static string Ask(string prompt, string value)
+        {
+            return Microsoft.VisualBasic.Interaction.InputBox(prompt, Application.ProductName, value);
+        }
+
+        private void Workspace_GameInfoAdded()
+        {
+            DataRow row = Workspace.Games.Rows[Workspace.Games.Rows.Count - 1];
+            if (row["Country"] != DBNull.Value)
+                Workspace.Countries[row["Country"]] = row["Country"];
+            if (row["State"] != DBNull.Value)
+                Workspace.States[row["State"]] = row["State"];
+            LoadGames(string.Empty);
+        }
+
+        /// <summary>
+        /// Lists the games of a country or state, or all of them for an empty filter; the tree of
+        /// countries and their states is rebuilt when all are listed.
+        /// </summary>
+        internal void LoadGames(string filter)
+        {
+            lvwGames.BeginUpdate();
+            lvwGames.Items.Clear();
+            if (lvwGames.Columns.Count == 0)
+            {
+                lvwGames.Columns.Add("Name", 150);
+                lvwGames.Columns.Add("Country", 120);
+                lvwGames.Columns.Add("State", 140);
+            }
+
+            foreach (DataRow row in Workspace.Games.Rows)
+            {
+                string country = row["Country"] as string;
+                string state = row["State"] as string;
+                if (filter.Length > 0 && filter != country && filter != state)
+                    continue;
+
+                ListViewItem item = new ListViewItem(new string[] { (string)row["Name"], country, state });
+                item.Tag = row["ID"];
+                lvwGames.Items.Add(item);
+            }
+            lvwGames.EndUpdate();
+            lvwGames_SelectedIndexChanged(lvwGames, EventArgs.Empty);
+
+            if (filter.Length > 0)
+                return;
+
+            GamesTree.BeginUpdate();
+            GamesTree.Nodes.Clear();
+            foreach (DataRow row in Workspace.Games.Rows)
+            {
+                string country = row["Country"] as string ?? string.Empty;
+                string state = row["State"] as string ?? string.Empty;
+                TreeNode node = GamesTree.Nodes[country] ?? GamesTree.Nodes.Add(country, country);
+                if (state.Length > 0 && node.Nodes[state] == null)
+                    node.Nodes.Add(state, state);
+            }
+            GamesTree.EndUpdate();
+        }
+
+        private void GamesTree_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            LoadGames(e.Node.Name);
+        }
+
+        private void GamesTree_MouseClick(object sender, MouseEventArgs e)
+        {
+            if (GamesTree.GetNodeAt(e.Location) == null)
+                LoadGames(string.Empty);
+        }
+
+        /// <summary>
+        /// A game from the Add Game prompts: machines as "min max drawn prefix name" separated
+        /// by ';', prizes as LotteryPrizes.Parse reads them. Returns the error, or null.
+        /// </summary>
+        internal string AddNewGame(string name, string country, string state, string machines, string prizes)
+        {
+            if (string.IsNullOrEmpty(name) || name.Trim().Length == 0)
+                return "A game needs a name.";
+
+            GameInfo info = new GameInfo(name.Trim(), country, state);
+            try
+            {
+                foreach (string machine in machines.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    string[] m = machine.Trim().Split(new char[] { ' ' }, 5, StringSplitOptions.RemoveEmptyEntries);
+                    if (m.Length < 3)
+                        return "A machine is \"min max drawn prefix name\": " + machine;
+                    info.Machines.Add(new BallMachine(int.Parse(m[0]), int.Parse(m[1]), int.Parse(m[2]),
+                        (m.Length > 3) ? m[3] : "B" + (info.Machines.Count + 1), (m.Length > 4) ? m[4] : "Balls"));
+                }
+                if (info.Machines.Count == 0)
+                    return "A game needs at least one machine.";
+                if (!string.IsNullOrEmpty(prizes) && prizes.Trim().Length > 0)
+                    info.Prizes.Parse(prizes.Trim());
+            }
+            catch (Exception ex)
+            {
+                return ex.Message;
+            }
+
+            Workspace.AddGameInfo(info);
+            return null;
+        }
+
+        private void kryptonRibbonGroupButton22_Click(object sender, EventArgs e)
+        {
+            string name = Ask("Name of the game:", string.Empty);
+            if (name.Trim().Length == 0)
+            {
+                MessageBox.Show("A game needs a name; nothing was added.");
+                return;
+            }
+            string country = Ask("Country:", "ISO 3166-2:US");
+            string state = Ask("State:", string.Empty);
+            string machines = Ask("Machines, each \"min max drawn prefix name\", separated by ';':", "1 49 6 WB White Balls");
+            string prizes = Ask("Prizes, tiers \"label;machine-matches,...\" separated by '|':", "Jackpot;0-6|$0;0-0");
+            string error = AddNewGame(name, country, state, machines, prizes);
+            if (error != null)
+                MessageBox.Show(error, "Add Game", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        /// <summary>
+        /// Selects the game, rebuilds the picks, drawings and winnings lists from its tables and
+        /// gives it the statistic plug-ins.
+        /// </summary>
+        internal void Play(int id)
+        {
+            Workspace.SelectGame(id);
+            Workspace.Picks.RowChanged += new DataRowChangeEventHandler(Picks_RowChanged);
+            Workspace.Picks.TableCleared += new DataTableClearEventHandler(Picks_TableCleared);
+            Workspace.Drawings.RowChanged += new DataRowChangeEventHandler(Drawings_RowChanged);
+            Workspace.Drawings.TableCleared += new DataTableClearEventHandler(Drawings_TableCleared);
+
+            ClearGameViews();
+            SetColumns(lvwPicks, Workspace.Picks);
+            SetColumns(lvwDrawings, Workspace.Drawings);
+            SetColumns(lvwWinnings, Workspace.Winnings);
+            lvwWinnings.Columns.Add("Prize", 90);
+
+            Workspace.Statistics = new LotteryStatistics();
+            foreach (Plugin p in Workspace.Plugins)
+            {
+                if (p.Type == PluginType.Statistic)
+                {
+                    IStatisticPlugin stats = (IStatisticPlugin)p.PluginInterface;
+                    stats.Statistics = new LotteryStatistics();
+                    stats.SetWorkspace(Workspace);
+                    stats.Initialize();
+                    foreach (LotteryStatisticGroup group in stats.Statistics)
+                    {
+                        Workspace.Statistics.Add(group);
+                        StatsList.Items.Add(group);
+                    }
+                }
+            }
+            Text = Application.ProductName + " - " + Workspace.SelectedGame.Name;
+        }
+
+        private void ClearGameViews()
+        {
+            foreach (ListView list in new ListView[] { lvwPicks, lvwDrawings, lvwWinnings, lvwStatistics })
+            {
+                list.Items.Clear();
+                list.Columns.Clear();
+            }
+            StatsList.Items.Clear();
+        }
+
+        /// <summary>
+        /// One list column per table column but ID and Matches.
+        /// </summary>
+        private static void SetColumns(ListView list, DataTable table)
+        {
+            list.Columns.Clear();
+            foreach (DataColumn col in table.Columns)
+            {
+                if (col.ColumnName != "ID" && col.ColumnName != "Matches")
+                    list.Columns.Add(col.ColumnName, (col.ColumnName == "Date") ? 80 : 45);
+            }
+        }
+
+        private void kryptonRibbonGroupButton23_Click(object sender, EventArgs e)
+        {
+            if (lvwGames.SelectedItems.Count == 0)
+            {
+                MessageBox.Show("Please select a game in the games list.");
+                return;
+            }
+            Play((int)lvwGames.SelectedItems[0].Tag);
+        }
+
+        private void kryptonRibbonGroupButton24_Click(object sender, EventArgs e)
+        {
+            if (!GameSelected())
+                return;
+
+            Workspace.DeselectGame();
+            Workspace.SelectedGame = null;
+            ClearGameViews();
+            Text = Application.ProductName;
+            Navigator.SelectedPage = GamesPage;
+            Panels.SelectedPanel = GamesPanel;
+        }
+
+        /// <summary>
+        /// The game's name, country, state, machines and prize tiers as text.
+        /// </summary>
+        internal string GameInfoText(Game game)
+        {
+            StringBuilder text = new StringBuilder();
+            text.AppendLine(game.Name);
+            text.AppendLine("Country: " + game.Country);
+            text.AppendLine("State: " + game.State);
+            for (int i = 0; i < game.Machines.Count; i++)
+            {
+                BallMachine m = game.Machines[i];
+                text.AppendLine(string.Format("Machine {0}: {1} ({2}), {3} drawn from {4} to {5}", i, m.Name, m.Prefix, m.Drawn, m.MinBallValue, m.MaxBallValue));
+            }
+            foreach (LotteryPrize prize in game.Prizes)
+            {
+                string matches = string.Empty;
+                foreach (LotteryMatch match in prize.Matches)
+                    matches += string.Format(" {0} on machine {1};", match.NumberofMatches, match.Machine);
+                text.AppendLine(prize.Amount + ":" + matches);
+            }
+            return text.ToString();
+        }
+
+        private void kryptonRibbonGroupButton25_Click(object sender, EventArgs e)
+        {
+            if (GameSelected())
+                MessageBox.Show(GameInfoText(Workspace.SelectedGame), "Game Information");
+        }
+
+        private void lvwGames_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            PlayGame.Enabled = lvwGames.SelectedItems.Count > 0;
+        }
+
+        private void lvwPicks_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            EditCopy.Enabled = EditDelete.Enabled = lvwPicks.SelectedItems.Count > 0;
+        }
+
+        private void lvwDrawings_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            EditCopy.Enabled = EditDelete.Enabled = lvwDrawings.SelectedItems.Count > 0;
+        }
+
+        private void lvwWinnings_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            EditCopy.Enabled = lvwWinnings.SelectedItems.Count > 0;
+        }
+
+        private void Workspace_OnGameChanged(int id)
+        {
+            Play(id);
+        }
+
+        private void Workspace_OnDrawingsUpdated()
+        {
+            if (InvokeRequired)
+            {
+                Invoke(new GameWorkspace.DrawingsUpdate(Workspace_OnDrawingsUpdated));
+                return;
+            }
+            DrawingsList_SelectedIndexChanged(DrawingsList, EventArgs.Empty);
+        }
+        #endregion
+
+        #region Picks
+        /// <summary>
+        /// The numbers of a text, separated by spaces or commas.
+        /// </summary>
+        private static List<int> Numbers(string text)
+        {
+            List<int> numbers = new List<int>();
+            foreach (string n in text.Split(new char[] { ' ', ',', ';' }, StringSplitOptions.RemoveEmptyEntries))
+                numbers.Add(int.Parse(n));
+            return numbers;
+        }
+
+        /// <summary>
+        /// Checks numbers against a machine: the count, repeats and the range. Returns the
+        /// error, or null.
+        /// </summary>
+        private static string CheckNumbers(BallMachine machine, List<int> numbers, int count)
+        {
+            if (numbers.Count != count)
+                return string.Format("{0} needs {1} numbers, not {2}.", machine.Name, count, numbers.Count);
+            for (int i = 0; i < numbers.Count; i++)
+            {
+                if (numbers[i] < machine.MinBallValue || numbers[i] > machine.MaxBallValue)
+                    return string.Format("{0} is not between {1} and {2}.", numbers[i], machine.MinBallValue, machine.MaxBallValue);
+                if (numbers.IndexOf(numbers[i]) != i)
+                    return string.Format("{0} is there twice.", numbers[i]);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// A new, empty pick of the selected game's machines.
+        /// </summary>
+        private Pick NewPick(PickType type, DateTime date)
+        {
+            Pick pick = new Pick();
+            pick.Type = type;
+            pick.Date = date;
+            foreach (BallMachine m in Workspace.SelectedGame.Machines)
+                pick.Machines.Add(new BallMachine(m.MinBallValue, m.MaxBallValue, m.Drawn, m.Prefix, m.Name));
+            return pick;
+        }
+
+        /// <summary>
+        /// Adds a pick or drawing with a date and the numbers of each machine to the table.
+        /// Returns the error, or null when it was added.
+        /// </summary>
+        internal string AddPick(DataTable table, PickType type, string date, string[] numbers)
+        {
+            DateTime day;
+            if (!DateTime.TryParse(date, out day))
+                return "\"" + date + "\" is not a date.";
+
+            Pick pick = NewPick(type, day);
+            try
+            {
+                for (int i = 0; i < pick.Machines.Count; i++)
+                {
+                    List<int> balls = Numbers((i < numbers.Length) ? numbers[i] : string.Empty);
+                    string error = CheckNumbers(pick.Machines[i], balls, pick.Machines[i].Drawn);
+                    if (error != null)
+                        return error;
+                    foreach (int n in balls)
+                        pick.Machines[i].Balls.Add(n);
+                    pick.Machines[i].Balls.Sort();
+                }
+            }
+            catch (FormatException ex)
+            {
+                return ex.Message;
+            }
+            table.Rows.Add(pick.ToDataRow(table));
+            return null;
+        }
+
+        /// <summary>
+        /// Asks the date and the numbers of each machine, then adds them to the table.
+        /// </summary>
+        private bool AskPick(DataTable table, PickType type)
+        {
+            string date = Ask("Drawing date:", DateTime.Today.ToShortDateString());
+            if (date.Length == 0)
+                return false;
+
+            string[] numbers = new string[Workspace.SelectedGame.Machines.Count];
+            for (int i = 0; i < numbers.Length; i++)
+            {
+                BallMachine m = Workspace.SelectedGame.Machines[i];
+                numbers[i] = Ask(string.Format("{0}: {1} numbers from {2} to {3}, separated by spaces:", m.Name, m.Drawn, m.MinBallValue, m.MaxBallValue), string.Empty);
+            }
+
+            string error = AddPick(table, type, date, numbers);
+            if (error != null)
+                MessageBox.Show(error + " Nothing was added.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return error == null;
+        }
+
+        private void kryptonRibbonGroupButton8_Click(object sender, EventArgs e)
+        {
+            if (GameSelected())
+                AskPick(Workspace.Picks, PickType.Favorite);
+        }
+
+        /// <summary>
+        /// A Random pick for today: every ball of every machine drawn at random.
+        /// </summary>
+        internal void AddRandomPick()
+        {
+            Pick pick = NewPick(PickType.Random, DateTime.Today);
+            foreach (BallMachine m in pick.Machines)
+            {
+                for (int i = 0; i < m.Drawn; i++)
+                    m.AddRandomBall();
+                m.Balls.Sort();
+            }
+            Workspace.Picks.Rows.Add(pick.ToDataRow(Workspace.Picks));
+        }
+
+        private void kryptonRibbonGroupButton9_Click(object sender, EventArgs e)
+        {
+            if (GameSelected())
+                AddRandomPick();
+        }
+
+        /// <summary>
+        /// Selects the rows of a list of picks or drawings that hold all the numbers; returns
+        /// how many.
+        /// </summary>
+        internal int SearchList(ListView list, List<int> numbers)
+        {
+            int found = 0;
+            int balls = 0;
+            foreach (BallMachine m in Workspace.SelectedGame.Machines)
+                balls += m.Drawn;
+
+            foreach (ListViewItem item in list.Items)
+            {
+                List<int> values = new List<int>();
+                for (int i = 0; i < balls && i < item.SubItems.Count; i++)
+                {
+                    int v;
+                    if (int.TryParse(item.SubItems[i].Text, out v))
+                        values.Add(v);
+                }
+                item.Selected = numbers.TrueForAll(values.Contains);
+                if (item.Selected)
+                    found++;
+            }
+            return found;
+        }
+
+        private void Search(ListView list, string what)
+        {
+            if (!GameSelected())
+                return;
+
+            string text = Ask("Numbers to search the " + what + " for, separated by spaces:", string.Empty);
+            try
+            {
+                List<int> numbers = Numbers(text);
+                if (numbers.Count == 0)
+                    return;
+                int found = SearchList(list, numbers);
+                list.Focus();
+                MessageBox.Show(found + " " + what + " hold " + text + ".");
+            }
+            catch (FormatException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void kryptonRibbonGroupButton14_Click(object sender, EventArgs e)
+        {
+            Search(lvwPicks, "picks");
+        }
+
+        /// <summary>
+        /// How many combinations each machine of the game has, and their product.
+        /// </summary>
+        internal string CombinationsText(Game game)
+        {
+            StringBuilder text = new StringBuilder();
+            BigInteger total = 1;
+            foreach (BallMachine m in game.Machines)
+            {
+                BigInteger count = Combination.Choose(m.MaxBallValue - m.MinBallValue + 1, m.Drawn);
+                total *= count;
+                text.AppendLine(string.Format("{0}: {1} of {2} gives {3:N0} combinations", m.Name, m.Drawn, m.MaxBallValue - m.MinBallValue + 1, count));
+            }
+            text.AppendLine(string.Format("All machines: {0:N0} combinations", total));
+            return text.ToString();
+        }
+
+        private void kryptonRibbonGroupButton15_Click(object sender, EventArgs e)
+        {
+            if (GameSelected())
+                MessageBox.Show(CombinationsText(Workspace.SelectedGame), "Combinations");
+        }
+
+        /// <summary>
+        /// The odds "1 in N" of each prize tier: for each machine of the tier, the ways to match
+        /// k of its drawn balls and miss with the rest, over all its combinations.
+        /// </summary>
+        internal string OddsText(Game game)
+        {
+            StringBuilder text = new StringBuilder();
+            foreach (LotteryPrize prize in game.Prizes)
+            {
+                double odds = 1;
+                foreach (LotteryMatch match in prize.Matches)
+                {
+                    BallMachine m = game.Machines[match.Machine];
+                    int balls = m.MaxBallValue - m.MinBallValue + 1;
+                    BigInteger ways = Combination.Choose(m.Drawn, match.NumberofMatches) * Combination.Choose(balls - m.Drawn, m.Drawn - match.NumberofMatches);
+                    odds *= (double)Combination.Choose(balls, m.Drawn) / (double)ways;
+                }
+                string matches = string.Empty;
+                foreach (LotteryMatch match in prize.Matches)
+                    matches += string.Format(" {0} of {1};", match.NumberofMatches, game.Machines[match.Machine].Name);
+                text.AppendLine(string.Format("{0} ({1}): 1 in {2:N2}", prize.Amount, matches.Trim(), odds));
+            }
+            return text.ToString();
+        }
+
+        private void kryptonRibbonGroupButton11_Click(object sender, EventArgs e)
+        {
+            if (GameSelected())
+                MessageBox.Show(OddsText(Workspace.SelectedGame), "Odds Calculator");
+        }
+
+        /// <summary>
+        /// Adds a Wheel pick for every combination of the pool that fills the first machine
+        /// beside the keys; the other machines get random balls, as WheelShort does. Returns the
+        /// error, or null.
+        /// </summary>
+        internal string AddWheel(string date, string keys, string pool)
+        {
+            DateTime day;
+            if (!DateTime.TryParse(date, out day))
+                return "\"" + date + "\" is not a date.";
+
+            BallMachine first = Workspace.SelectedGame.Machines[0];
+            List<int> keyNumbers;
+            List<int> poolNumbers;
+            try
+            {
+                keyNumbers = Numbers(keys);
+                poolNumbers = Numbers(pool);
+            }
+            catch (FormatException ex)
+            {
+                return ex.Message;
+            }
+
+            int size = first.Drawn - keyNumbers.Count;
+            List<int> all = new List<int>(keyNumbers);
+            all.AddRange(poolNumbers);
+            string error = CheckNumbers(first, all, all.Count);
+            if (error != null)
+                return error;
+            if (size < 1 || poolNumbers.Count < size)
+                return string.Format("The pool needs at least {0} numbers beside {1} keys.", Math.Max(size, 1), keyNumbers.Count);
+
+            foreach (int[] combination in new Combinations(poolNumbers, size))
+            {
+                Pick pick = NewPick(PickType.Wheel, day);
+                foreach (int key in keyNumbers)
+                    pick.Machines[0].Balls.Add(key);
+                foreach (int n in combination)
+                    pick.Machines[0].Balls.Add(n);
+                pick.Machines[0].Balls.Sort();
+                for (int i = 1; i < pick.Machines.Count; i++)
+                {
+                    for (int b = 0; b < pick.Machines[i].Drawn; b++)
+                        pick.Machines[i].AddRandomBall();
+                }
+                Workspace.Picks.Rows.Add(pick.ToDataRow(Workspace.Picks));
+            }
+            return null;
+        }
+
+        private void Wheel(bool key)
+        {
+            if (!GameSelected())
+                return;
+
+            BallMachine first = Workspace.SelectedGame.Machines[0];
+            string date = Ask("Drawing date:", DateTime.Today.ToShortDateString());
+            string keys = key ? Ask("Key numbers every pick holds, separated by spaces:", string.Empty) : string.Empty;
+            string pool = Ask(string.Format("Pool of numbers from {0} to {1} to wheel, separated by spaces:", first.MinBallValue, first.MaxBallValue), string.Empty);
+            if (pool.Length == 0)
+                return;
+
+            string error = AddWheel(date, keys, pool);
+            if (error != null)
+                MessageBox.Show(error + " Nothing was added.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        private void kryptonRibbonGroupButton5_Click_1(object sender, EventArgs e)
+        {
+            Wheel(false);
+        }
+
+        private void kryptonRibbonGroupButton6_Click_1(object sender, EventArgs e)
+        {
+            if (!GameSelected())
+                return;
+
+            WheelShort wheel = new WheelShort(ref Workspace);
+            wheel.OnFinished += new WheelShort.OnFinishEvent(PicksList_Refresh);
+            wheel.ShowDialog(this);
+        }
+
+        private void kryptonRibbonGroupButton7_Click_1(object sender, EventArgs e)
+        {
+            Wheel(true);
+        }
+
+        /// <summary>
+        /// Fills a list with the rows of a table of one pick type, or all for a null type.
+        /// </summary>
+        private void FillPicks(ListView list, DataTable table, PickType? type)
+        {
+            list.BeginUpdate();
+            list.Items.Clear();
+            if (Workspace.SelectedGame != null)
+            {
+                foreach (DataRow row in table.Rows)
+                {
+                    if (type == null || type.Value == (PickType)row["Type"])
+                        list.Items.Add(new Pick(Workspace.SelectedGame, row).ToListViewItem());
+                }
+            }
+            list.EndUpdate();
+        }
+
+        /// <summary>
+        /// The pick type chosen in a Favorite, Wheel, Random, All list; null for All.
+        /// </summary>
+        private static PickType? ChosenType(KryptonListBox list)
+        {
+            if (list.SelectedItem == null || (string)list.SelectedItem == "All")
+                return null;
+            return (PickType)Enum.Parse(typeof(PickType), (string)list.SelectedItem);
+        }
+
+        private void PicksList_Refresh()
+        {
+            FillPicks(lvwPicks, Workspace.Picks, ChosenType(PicksList));
+        }
+
+        private void PicksList_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            PicksList_Refresh();
+        }
+        #endregion
+
+        #region Drawings
+        private void kryptonRibbonGroupButton12_Click(object sender, EventArgs e)
+        {
+            if (GameSelected() && AskPick(Workspace.Drawings, PickType.Drawing))
+                Workspace.DrawingsUpdated();
+        }
+
+        private void kryptonRibbonGroupButton13_Click(object sender, EventArgs e)
+        {
+            Search(lvwDrawings, "drawings");
+        }
+
+        private void kryptonRibbonGroupButton16_Click(object sender, EventArgs e)
+        {
+            if (!GameSelected())
+                return;
+
+            DrawingUpdate update = new DrawingUpdate(ref Workspace);
+            update.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Shows all drawings, or the last drawingcutoff of them.
+        /// </summary>
+        private void DrawingsList_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (DrawingsList.SelectedIndex <= 0)
+            {
+                FillPicks(lvwDrawings, Workspace.Drawings, null);
+                return;
+            }
+
+            lvwDrawings.BeginUpdate();
+            lvwDrawings.Items.Clear();
+            foreach (Pick pick in Workspace.PickCutoff())
+            {
+                if (pick != null)
+                    lvwDrawings.Items.Add(pick.ToListViewItem());
+            }
+            lvwDrawings.EndUpdate();
+        }
+        #endregion
+
+        #region Winnings
+        /// <summary>
+        /// Compares every pick with the drawing of its date and lists the matches of each machine
+        /// with the prize they win; returns how many picks had a drawing.
+        /// </summary>
+        internal int FindWinnings()
+        {
+            Workspace.Winnings.Rows.Clear();
+            foreach (DataRow row in Workspace.Picks.Rows)
+            {
+                Pick pick = new Pick(Workspace.SelectedGame, row);
+                Pick drawing = Workspace.FetchDrawingDate(pick.Date);
+                if (drawing == null)
+                    continue;
+
+                LotteryMatches matches = new LotteryMatches();
+                for (int i = 0; i < pick.Machines.Count; i++)
+                {
+                    int count = 0;
+                    foreach (Ball ball in pick.Machines[i].Balls)
+                    {
+                        if (drawing.Machines[i].Balls.Contains(ball.Value))
+                            count++;
+                    }
+                    matches.Add(new LotteryMatch(count, i));
+                }
+
+                DataRow win = pick.ToDataRow(Workspace.Winnings);
+                win["Matches"] = matches;
+                Workspace.Winnings.Rows.Add(win);
+            }
+            WinningsList_SelectedIndexChanged(WinningsList, EventArgs.Empty);
+            return Workspace.Winnings.Rows.Count;
+        }
+
+        private void kryptonRibbonGroupButton22_Click_1(object sender, EventArgs e)
+        {
+            if (!GameSelected())
+                return;
+
+            int found = FindWinnings();
+            MessageBox.Show(found + " picks were compared with the drawing of their date.", "Find Winnings");
+        }
+
+        private void WinningsList_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (Workspace == null || Workspace.SelectedGame == null)
+                return;
+
+            PickType? type = ChosenType(WinningsList);
+            lvwWinnings.BeginUpdate();
+            lvwWinnings.Items.Clear();
+            foreach (DataRow row in Workspace.Winnings.Rows)
+            {
+                if (type != null && type.Value != (PickType)row["Type"])
+                    continue;
+                ListViewItem item = new Pick(Workspace.SelectedGame, row).ToListViewItem();
+                item.SubItems.Add(Workspace.PrizeWon((LotteryMatches)row["Matches"]));
+                lvwWinnings.Items.Add(item);
+            }
+            lvwWinnings.EndUpdate();
+        }
+
+        /// <summary>
+        /// Runs the enabled filters over the drawings and selects those that pass; returns how
+        /// many passed.
+        /// </summary>
+        internal int StrategySearch()
+        {
+            FillPicks(lvwDrawings, Workspace.Drawings, null);
+            int passed = 0;
+            for (int i = 0; i < Workspace.Drawings.Rows.Count; i++)
+            {
+                Workspace.Filters.Pick = new Pick(Workspace.SelectedGame, Workspace.Drawings.Rows[i]);
+                lvwDrawings.Items[i].Selected = Workspace.Filters.PassedAllChecks();
+                if (lvwDrawings.Items[i].Selected)
+                    passed++;
+            }
+            return passed;
+        }
+
+        private void kryptonRibbonGroupButton27_Click(object sender, EventArgs e)
+        {
+            if (!GameSelected())
+                return;
+
+            foreach (Plugin p in Workspace.Plugins)
+            {
+                if (p.Type == PluginType.Filter)
+                    p.PluginInterface.Show();
+            }
+
+            int passed = StrategySearch();
+            Navigator.SelectedPage = DrawingsPage;
+            MessageBox.Show(string.Format("{0} of {1} drawings pass the {2} enabled filters.", passed, Workspace.Drawings.Rows.Count, Workspace.GetFilterCount(FilterStatus.Enabled)), "Strategy Search");
+        }
+        #endregion
+
+        #region Statistics
+        /// <summary>
+        /// The statistic group as a table: its items' names as columns and a row for each
+        /// ReadItems from Position 0, sorted by its sort column.
+        /// </summary>
+        internal void ShowStatistic(LotteryStatisticGroup group)
+        {
+            lvwStatistics.BeginUpdate();
+            lvwStatistics.ListViewItemSorter = null;
+            lvwStatistics.Items.Clear();
+            lvwStatistics.Columns.Clear();
+            foreach (LotteryStatisticItem item in group.Items)
+                lvwStatistics.Columns.Add(item.Name, 80);
+
+            group.Position = 0;
+            while (group.ReadItems())
+            {
+                string[] cells = new string[group.Items.Count];
+                for (int i = 0; i < cells.Length; i++)
+                    cells[i] = group.Items[i].Value;
+                lvwStatistics.Items.Add(new ListViewItem(cells));
+            }
+
+            if (group.SortColumn >= 0)
+            {
+                lvwColumnSorter.SortColumn = group.SortColumn;
+                lvwColumnSorter.Order = group.Order;
+                lvwStatistics.ListViewItemSorter = lvwColumnSorter;
+                lvwStatistics.Sort();
+            }
+            lvwStatistics.EndUpdate();
+        }
+
+        private void StatsList_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            LotteryStatisticGroup group = StatsList.SelectedItem as LotteryStatisticGroup;
+            if (group == null)
+                return;
+
+            try
+            {
+                ShowStatistic(group);
+                StatsHeaderGroup_SelectedPageChanged(StatsHeaderGroup, EventArgs.Empty);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, group.Name, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+        #endregion
+
+        #region Import, Publish and Graph
+        /// <summary>
+        /// Adds the drawings of a CSV file: the date, then the balls of each machine in order.
+        /// A bad line stops the import; the lines before it stay. Returns what happened.
+        /// </summary>
+        internal string ImportDrawings(string file)
+        {
+            int added = 0;
+            string result = null;
+            using (CsvReader reader = new CsvReader(file))
+            {
+                try
+                {
+                    string[] fields;
+                    while ((fields = reader.GetCsvLine()) != null)
+                    {
+                        string[] numbers = new string[Workspace.SelectedGame.Machines.Count];
+                        int f = 1;
+                        for (int i = 0; i < numbers.Length; i++)
+                        {
+                            int drawn = Workspace.SelectedGame.Machines[i].Drawn;
+                            if (f + drawn > fields.Length)
+                                throw new CsvReaderException("Line " + reader.LineNumber + ": too few balls.");
+                            numbers[i] = string.Join(" ", fields, f, drawn);
+                            f += drawn;
+                        }
+                        if (f != fields.Length)
+                            throw new CsvReaderException("Line " + reader.LineNumber + ": too many balls.");
+
+                        string error = AddPick(Workspace.Drawings, PickType.Drawing, fields[0], numbers);
+                        if (error != null)
+                            throw new CsvReaderException("Line " + reader.LineNumber + ": " + error);
+                        added++;
+                    }
+                }
+                catch (CsvReaderException ex)
+                {
+                    result = ex.Message + " The import stopped there. ";
+                }
+            }
+            if (added > 0)
+                Workspace.DrawingsUpdated();
+            return result + added + " drawings were imported.";
+        }
+
+        private void kryptonRibbonGroupButton17_Click(object sender, EventArgs e)
+        {
+            if (!GameSelected())
+                return;
+
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Filter = "CSV files (*.csv)|*.csv|All files (*.*)|*.*";
+            if (dialog.ShowDialog() == DialogResult.OK)
+                MessageBox.Show(ImportDrawings(dialog.FileName), "Import Wizard");
+        }
+
+        /// <summary>
+        /// Posts the statistic table shown to the blog of the settings; returns the new post's id.
+        /// </summary>
+        internal string Publish()
+        {
+            Table table = new Table();
+            table.Title = StatsList.SelectedItem.ToString();
+            table.ColumnCount = lvwStatistics.Columns.Count;
+            foreach (ColumnHeader column in lvwStatistics.Columns)
+                table.ColumnHeader.Cells.Add(new Cell(column.Text));
+            foreach (ListViewItem item in lvwStatistics.Items)
+            {
+                Row row = new Row();
+                foreach (ListViewItem.ListViewSubItem cell in item.SubItems)
+                    row.Cells.Add(new Cell(cell.Text));
+                table.Rows.Add(row);
+            }
+
+            CookComputing.MetaWeblog.Post post = new CookComputing.MetaWeblog.Post();
+            post.title = Workspace.SelectedGame.Name + " " + table.Title;
+            post.description = new HtmlTable().GetHtml(table);
+            post.dateCreated = DateTime.Now;
+            CookComputing.MetaWeblog.MetaWeblog blog = new CookComputing.MetaWeblog.MetaWeblog(UserSettings.Default.blogurl);
+            return blog.newPost(UserSettings.Default.blogid, UserSettings.Default.bloguser, UserSettings.Default.blogpassword, post, true);
+        }
+
+        private void kryptonRibbonGroupButton24_Click_1(object sender, EventArgs e)
+        {
+            if (!GameSelected())
+                return;
+            if (StatsList.SelectedItem == null)
+            {
+                MessageBox.Show("Please choose a statistic to publish.");
+                return;
+            }
+
+            try
+            {
+                MessageBox.Show("Published as post " + Publish() + ".", "Publish");
+            }
+            catch (XmlRpcFaultException ex)
+            {
+                MessageBox.Show(ex.FaultString, "Publish", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Publish", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// Draws a statistic group with a graph: its graph points, or a bar per table row with
+        /// the first column as label and the sort column as value.
+        /// </summary>
+        internal void DrawGraph(LotteryStatisticGroup group)
+        {
+            nChartControl1.Bars.Clear();
+            nChartControl1.Title = group.GraphTitle ?? group.Name;
+            nChartControl1.ShowLegend = group.ShowLegend;
+            nChartControl1.AxisMin = (group.YAxisRange != null) ? group.YAxisRange.Begin : double.NaN;
+            nChartControl1.AxisMax = (group.YAxisRange != null) ? group.YAxisRange.End : double.NaN;
+
+            if (group.GraphPoints != null && group.GraphPoints.Count > 0)
+            {
+                foreach (ILotteryGraphPoint point in group.GraphPoints)
+                    nChartControl1.Bars.Add(new KeyValuePair<string, double>(point.Label, point.Value));
+            }
+            else
+            {
+                int column = Math.Max(group.SortColumn, 0);
+                foreach (ListViewItem item in lvwStatistics.Items)
+                {
+                    double value;
+                    if (column < item.SubItems.Count && double.TryParse(item.SubItems[column].Text, out value))
+                        nChartControl1.Bars.Add(new KeyValuePair<string, double>(item.Text, value));
+                }
+            }
+            nChartControl1.Refresh();
+        }
+
+        private void StatsHeaderGroup_SelectedPageChanged(object sender, EventArgs e)
+        {
+            LotteryStatisticGroup group = StatsList.SelectedItem as LotteryStatisticGroup;
+            if (group == null || StatsHeaderGroup.SelectedPage != kryptonPage2)
+                return;
+
+            if (group.GraphButton)
+                DrawGraph(group);
+            else
+            {
+                nChartControl1.Bars.Clear();
+                nChartControl1.Title = group.Name + " has no graph.";
+                nChartControl1.Refresh();
+            }
+        }
+        #endregion
+
+        #region News
+        /// <summary>
+        /// Adds a feed to the workspace; returns the error, or null.
+        /// </summary>
+        internal string AddFeed(string name, string url)
+        {
+            if (name.Trim().Length == 0 || url.Trim().Length == 0)
+                return "A feed needs a name and an address; nothing was added.";
+
+            Workspace.AddNewsfeed(name.Trim(), url.Trim());
+            return null;
+        }
+
+        private void FeedAdd_Click(object sender, EventArgs e)
+        {
+            string error = AddFeed(Ask("Name of the news feed:", string.Empty), Ask("Address of the RSS feed:", "http://"));
+            if (error != null)
+                MessageBox.Show(error, "Add Feed");
+        }
+
+        private void Workspace_NewsfeedAdded()
+        {
+            lstNews.Items.Clear();
+            foreach (RssFeed feed in Workspace.Newsfeeds)
+                lstNews.Items.Add(feed.Title);
+        }
+
+        /// <summary>
+        /// Reads the feed over HTTP and shows its items; an error is shown by Feed_Error.
+        /// </summary>
+        internal void UpdateFeed(RssFeed feed)
+        {
+            feed.Error += new RssReaderErrorEventHandler(Feed_Error);
+            try
+            {
+                feed.Read();
+            }
+            finally
+            {
+                feed.Error -= new RssReaderErrorEventHandler(Feed_Error);
+            }
+            ShowFeed(feed);
+        }
+
+        private void Feed_Error(object sender, RssReaderErrorEventArgs e)
+        {
+            MessageBox.Show(e.Message, "Update Feed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        private void FeedUpdate_Click(object sender, EventArgs e)
+        {
+            if (lstNews.SelectedIndex < 0)
+            {
+                MessageBox.Show("Please choose a news feed.");
+                return;
+            }
+            UpdateFeed(Workspace.Newsfeeds[lstNews.SelectedIndex]);
+        }
+
+        private void ShowFeed(RssFeed feed)
+        {
+            kryptonDataGridView1.Rows.Clear();
+            foreach (RssItem item in feed.Items)
+                kryptonDataGridView1.Rows.Add(item.Title, item.PubDate.ToString());
+        }
+
+        private void lstNews_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (lstNews.SelectedIndex >= 0)
+                ShowFeed(Workspace.Newsfeeds[lstNews.SelectedIndex]);
+        }
+
+        private void kryptonDataGridView1_SelectionChanged(object sender, EventArgs e)
+        {
+            if (lstNews.SelectedIndex < 0 || kryptonDataGridView1.CurrentRow == null)
+                return;
+
+            List<RssItem> items = Workspace.Newsfeeds[lstNews.SelectedIndex].Items;
+            int index = kryptonDataGridView1.CurrentRow.Index;
+            if (index < 0 || index >= items.Count)
+                return;
+
+            RssItem item = items[index];
+            BrowseNews.DocumentText = "<html><body><h3>" + WebUtility.HtmlEncode(item.Title) + "</h3><p>" + item.PubDate +
+                "</p><p>" + item.Description + "</p><p><a href=\"" + WebUtility.HtmlEncode(item.Link) + "\">" +
+                WebUtility.HtmlEncode(item.Link) + "</a></p></body></html>";
+        }
+        #endregion
     }
 }

@@ -1,6 +1,9 @@
 using System;
 using System.Windows.Forms;
 
+// The tests run the main window's jobs through its internal methods.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("LotteryManager.Tests")]
+
 namespace LotteryManager {
     static class Program {
         /// <summary>

@@ -72,10 +72,10 @@ namespace LotteryManager
         }
 
         /// <summary>
-        /// The real name given to the chat server.
+        /// The real name given to the chat server; empty gives "lottery player".
         /// </summary>
         [UserScopedSetting]
-        [DefaultSettingValue("Lottery Player")]
+        [DefaultSettingValue("")]
         public string chatname
         {
             get { return (string)this["chatname"]; }
@@ -83,10 +83,10 @@ namespace LotteryManager
         }
 
         /// <summary>
-        /// The chat nickname.
+        /// The chat nickname; empty gives a random one.
         /// </summary>
         [UserScopedSetting]
-        [DefaultSettingValue("LotteryPlayer")]
+        [DefaultSettingValue("")]
         public string chatnick
         {
             get { return (string)this["chatnick"]; }

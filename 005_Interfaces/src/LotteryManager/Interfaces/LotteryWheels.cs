@@ -15,7 +15,7 @@ namespace LotteryManager.Interfaces
             List.Add(wheel);
         }
 
-        public void AddRange(LotteryWheel[] wheels)
+        public void AddRange(params LotteryWheel[] wheels)
         {
             foreach (LotteryWheel w in wheels)
             {
