@@ -2255,11 +2255,11 @@ namespace DefaultStatistics
 
                 HitSequence.Items[0].Value = string.Format("{0:D2}", HitSequence.Position);
                 // The 25 columns read keys 25 down to 1. Those keys exist only when DrawingCutoff
-                // is at least 25; with fewer drawings the lookup returns null and ToString throws.
+                // is at least 25; a key that was not visited shows as empty.
                 int j = 25;
                 for (int i = 1; i <= 25; i++)
                 {
-                    HitSequence.Items[i].Value = hitsequence[j].ToString();
+                    HitSequence.Items[i].Value = Convert.ToString(hitsequence[j]);
                     j--;
                 }
 

@@ -171,12 +171,8 @@ namespace ComponentFactory.Krypton.Navigator
         public KryptonNavigator()
         {
             pages = new KryptonPageCollection(this);
-            content.Dock = DockStyle.Fill;
-            bar.Dock = DockStyle.Top;
-            bar.Height = RowHeight;
-            // The content area is added first so that the strip docks before it.
-            Controls.Add(content);
             Controls.Add(bar);
+            Controls.Add(content);
         }
 
         public event EventHandler SelectedPageChanged;
@@ -278,6 +274,19 @@ namespace ComponentFactory.Krypton.Navigator
             BuildBar();
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                // Pages that are not showing are not among the controls the base disposes.
+                foreach (KryptonPage page in pages)
+                {
+                    page.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
         protected virtual void OnSelectedPageChanged(EventArgs e)
         {
             if (SelectedPageChanged != null)
@@ -294,10 +303,10 @@ namespace ComponentFactory.Krypton.Navigator
             }
         }
 
-        protected override void OnResize(EventArgs e)
+        protected override void OnLayout(LayoutEventArgs levent)
         {
-            base.OnResize(e);
-            LayoutBar();
+            base.OnLayout(levent);
+            LayoutParts();
         }
 
         internal void PageAdded(KryptonPage page)
@@ -378,16 +387,16 @@ namespace ComponentFactory.Krypton.Navigator
                 close.Click += CloseButtonClick;
                 bar.Controls.Add(close);
             }
-            bar.Dock = navigatorMode == NavigatorMode.OutlookFull ? DockStyle.Bottom : DockStyle.Top;
             bar.ResumeLayout(false);
-            LayoutBar();
+            PerformLayout();
         }
 
         /// <summary>
-        /// Places the strip's buttons in rows that wrap at the control's width; in the Outlook
-        /// mode every page button takes a whole row.
+        /// Places the strip's buttons in rows that wrap at the control's width, in the Outlook
+        /// mode one page button a row, and the strip on top (in the Outlook mode at the bottom)
+        /// of the selected page.
         /// </summary>
-        private void LayoutBar()
+        private void LayoutParts()
         {
             int width = Math.Max(ClientSize.Width, 1);
             int x = 0;
@@ -415,7 +424,18 @@ namespace ComponentFactory.Krypton.Navigator
                 button.SetBounds(x, y, w, RowHeight);
                 x += w;
             }
-            bar.Height = bar.Controls.Count == 0 ? 0 : y + RowHeight;
+            int barHeight = bar.Controls.Count == 0 ? 0 : y + RowHeight;
+            int contentHeight = Math.Max(0, ClientSize.Height - barHeight);
+            if (navigatorMode == NavigatorMode.OutlookFull)
+            {
+                content.SetBounds(0, 0, width, contentHeight);
+                bar.SetBounds(0, contentHeight, width, barHeight);
+            }
+            else
+            {
+                bar.SetBounds(0, 0, width, barHeight);
+                content.SetBounds(0, barHeight, width, contentHeight);
+            }
         }
     }
 }

@@ -179,12 +179,21 @@ namespace ComponentFactory.Krypton.Ribbon
             view.Text = text;
             view.Image = imageLarge ?? imageSmall;
             view.Enabled = enabled;
-            view.Width = Math.Max(60, TextRenderer.MeasureText(text, view.Font).Width + 16);
+            Control ribbon = view.Parent;
+            while (ribbon != null && !(ribbon is KryptonRibbon))
+            {
+                ribbon = ribbon.Parent;
+            }
+            if (ribbon != null)
+            {
+                ribbon.PerformLayout();
+            }
         }
     }
 
     /// <summary>
-    /// The ribbon, docked at the top of its form.
+    /// The ribbon, docked at the top of its form. Its parts are placed by its own layout, so
+    /// that they keep their sizes whatever the form's scaling.
     /// </summary>
     public class KryptonRibbon : Control, ISupportInitialize
     {
@@ -219,15 +228,11 @@ namespace ComponentFactory.Krypton.Ribbon
             ribbonAppButton = new RibbonAppButtonSettings(Rebuild);
             Dock = DockStyle.Top;
             Height = 115;
-            tabRow.Dock = DockStyle.Top;
-            tabRow.Height = TabRowHeight;
-            groupArea.Dock = DockStyle.Fill;
             groupArea.AutoScroll = true;
             appButton.BackgroundImageLayout = ImageLayout.Zoom;
             appButton.Click += AppButtonClick;
-            // The group area is added first so that the tab row docks before it.
-            Controls.Add(groupArea);
             Controls.Add(tabRow);
+            Controls.Add(groupArea);
             Rebuild();
         }
 
@@ -289,6 +294,21 @@ namespace ComponentFactory.Krypton.Ribbon
             Rebuild();
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                appMenu.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            LayoutParts();
+        }
+
         private void TabButtonClick(object sender, EventArgs e)
         {
             SelectedTab = (KryptonRibbonTab)((Control)sender).Tag;
@@ -315,7 +335,7 @@ namespace ComponentFactory.Krypton.Ribbon
         }
 
         /// <summary>
-        /// Remakes the tab row and the selected tab's groups from the tabs, groups and items.
+        /// Remakes the tab buttons and the selected tab's groups from the tabs, groups and items.
         /// </summary>
         private void Rebuild()
         {
@@ -327,7 +347,6 @@ namespace ComponentFactory.Krypton.Ribbon
                 ? selectedTab
                 : (ribbonTabs.Count > 0 ? ribbonTabs[0] : null);
 
-            tabRow.SuspendLayout();
             tabRow.Controls.Remove(appButton);
             while (tabRow.Controls.Count > 0)
             {
@@ -335,9 +354,7 @@ namespace ComponentFactory.Krypton.Ribbon
             }
             appButton.BackgroundImage = ribbonAppButton.AppButtonImage;
             appButton.Text = ribbonAppButton.AppButtonImage == null ? "File" : string.Empty;
-            appButton.SetBounds(0, 0, 40, TabRowHeight);
             tabRow.Controls.Add(appButton);
-            int x = 44;
             foreach (KryptonRibbonTab tab in ribbonTabs)
             {
                 Button button = new Button();
@@ -351,26 +368,19 @@ namespace ComponentFactory.Krypton.Ribbon
                     button.BackColor = SystemColors.Window;
                 }
                 button.Click += TabButtonClick;
-                int width = TextRenderer.MeasureText(tab.Text ?? string.Empty, button.Font).Width + 20;
-                button.SetBounds(x, 0, width, TabRowHeight);
-                x += width;
                 tabRow.Controls.Add(button);
             }
-            tabRow.ResumeLayout(false);
 
-            groupArea.SuspendLayout();
             while (groupArea.Controls.Count > 0)
             {
                 groupArea.Controls[0].Dispose();
             }
-            x = 2;
             if (shown != null)
             {
                 foreach (KryptonRibbonGroup group in shown.Groups)
                 {
                     GroupBox box = new GroupBox();
                     box.Text = group.TextLine1;
-                    int left = 6;
                     foreach (KryptonRibbonGroupContainer container in group.Items)
                     {
                         KryptonRibbonGroupTriple triple = container as KryptonRibbonGroupTriple;
@@ -381,23 +391,63 @@ namespace ComponentFactory.Krypton.Ribbon
                         foreach (KryptonRibbonGroupItem item in triple.Items)
                         {
                             KryptonRibbonGroupButton groupButton = item as KryptonRibbonGroupButton;
-                            if (groupButton == null)
+                            if (groupButton != null)
                             {
-                                continue;
+                                box.Controls.Add(groupButton.CreateView());
                             }
-                            Button button = groupButton.CreateView();
-                            button.SetBounds(left, 16, button.Width, 64);
-                            left += button.Width + 2;
-                            box.Controls.Add(button);
                         }
                     }
-                    int boxWidth = Math.Max(left + 4, TextRenderer.MeasureText(box.Text ?? string.Empty, box.Font).Width + 16);
-                    box.SetBounds(x, 2, boxWidth, 84);
-                    x += boxWidth + 4;
                     groupArea.Controls.Add(box);
                 }
             }
-            groupArea.ResumeLayout(true);
+            PerformLayout();
+        }
+
+        /// <summary>
+        /// Places the tab row on top and the groups side by side under it. Groups wider than the
+        /// ribbon scroll, and are made shorter by the scroll bar's height.
+        /// </summary>
+        private void LayoutParts()
+        {
+            tabRow.SetBounds(0, 0, Width, TabRowHeight);
+            groupArea.SetBounds(0, TabRowHeight, Width, Math.Max(0, Height - TabRowHeight));
+            int x = 0;
+            foreach (Control button in tabRow.Controls)
+            {
+                int width = button == appButton ? 44 : TextRenderer.MeasureText(button.Text, button.Font).Width + 20;
+                button.SetBounds(x, 0, button == appButton ? 40 : width, TabRowHeight);
+                x += width;
+            }
+
+            x = 2;
+            foreach (Control box in groupArea.Controls)
+            {
+                int left = 6;
+                foreach (Control button in box.Controls)
+                {
+                    button.Width = Math.Max(48, TextRenderer.MeasureText(button.Text, button.Font).Width + 10);
+                    button.Left = left;
+                    left += button.Width + 2;
+                }
+                box.Width = Math.Max(left + 4, TextRenderer.MeasureText(box.Text, box.Font).Width + 16);
+                x += box.Width + 4;
+            }
+            int boxHeight = groupArea.Height - 6;
+            if (x > Width)
+            {
+                boxHeight -= SystemInformation.HorizontalScrollBarHeight;
+            }
+            boxHeight = Math.Max(boxHeight, 40);
+            x = groupArea.AutoScrollPosition.X + 2;
+            foreach (Control box in groupArea.Controls)
+            {
+                box.SetBounds(x, groupArea.AutoScrollPosition.Y + 2, box.Width, boxHeight);
+                x += box.Width + 4;
+                foreach (Control button in box.Controls)
+                {
+                    button.SetBounds(button.Left, 16, button.Width, boxHeight - 20);
+                }
+            }
         }
     }
 }

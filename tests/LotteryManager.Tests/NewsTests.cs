@@ -171,3 +171,34 @@ namespace LotteryManager.Tests
         }
     }
 }
+
+namespace LotteryManager.Tests
+{
+    public class NewsJobsTests
+    {
+        [Fact]
+        public void AddAndUpdateFeed_ListTheFeedAndShowItsItems()
+        {
+            MainWindow w = new MainWindow();
+            System.Windows.Forms.ListBox news = w.Get<System.Windows.Forms.ListBox>("lstNews");
+            int feeds = news.Items.Count;
+            Assert.NotNull(w.Form.AddFeed("Local", " "));
+            Assert.Equal(feeds, news.Items.Count);
+
+            Dictionary<string, string> documents = new Dictionary<string, string>();
+            documents["/rss"] = "<rss version=\"2.0\"><channel><title>T</title>" +
+                "<item><title>First</title><link>http://x/1</link><pubDate>Sat, 07 Mar 2009 20:15:00 GMT</pubDate><description>One</description></item>" +
+                "<item><title>Second</title><link>http://x/2</link><description>Two</description></item></channel></rss>";
+            using (FeedServer server = new FeedServer(documents))
+            {
+                Assert.Null(w.Form.AddFeed("Local", server.Url("/rss")));
+                Assert.Equal("Local", news.Items[feeds]);
+                w.Form.UpdateFeed(w.Workspace.Newsfeeds[feeds]);
+            }
+
+            System.Windows.Forms.DataGridView grid = w.Get<System.Windows.Forms.DataGridView>("kryptonDataGridView1");
+            Assert.Equal("First", grid.Rows[0].Cells[0].Value);
+            Assert.Equal("Second", grid.Rows[1].Cells[0].Value);
+        }
+    }
+}

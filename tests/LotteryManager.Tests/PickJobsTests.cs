@@ -140,3 +140,37 @@ namespace LotteryManager.Tests
         }
     }
 }
+
+namespace LotteryManager.Tests
+{
+    public class ShortWheelTests
+    {
+        [Fact]
+        public void ShortWheel_MapsTheWheelLettersOntoTheChosenNumbers()
+        {
+            MainWindow w = new MainWindow();
+            w.Play("Powerball");
+            global::Interfaces.GameWorkspace workspace = w.Workspace;
+            WheelShort wheel = new WheelShort(ref workspace);
+            int finished = 0;
+            wheel.OnFinished += delegate { finished++; };
+            wheel.Show();
+
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            BallMachines machines = (BallMachines)typeof(WheelShort).GetField("Machines", flags).GetValue(wheel);
+            foreach (int n in new[] { 3, 6, 9, 12, 15, 18, 21, 24, 27, 30 })
+                machines[0].Balls.Add(n);
+            typeof(WheelShort).GetMethod("btnWheel_Click", flags).Invoke(wheel, new object[] { null, System.EventArgs.Empty });
+
+            // "Pick 5 Abbreviated 2 if 2 of 10": six words over the letters A to J.
+            Assert.Equal(1, finished);
+            Assert.Equal(6, w.Workspace.Picks.Rows.Count);
+            Pick first = new Pick(w.Workspace.SelectedGame, w.Workspace.Picks.Rows[0]);
+            int[] acdfi = { 3, 9, 12, 18, 27 };
+            for (int i = 0; i < 5; i++)
+                Assert.Equal(acdfi[i], first.Machines[0].Balls[i].Value);
+            Assert.Equal(PickType.Wheel, first.Type);
+            Assert.Single(first.Machines[1].Balls);
+        }
+    }
+}

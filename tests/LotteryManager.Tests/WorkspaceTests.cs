@@ -36,9 +36,15 @@ namespace LotteryManager.Tests
 
             LotteryMatches three = new LotteryMatches();
             three.Add(new LotteryMatch(3, 0));
+            three.Add(new LotteryMatch(0, 1));
             Assert.Equal("$50", ws.PrizeWon(three));
 
+            // The cash ball alone is not the jackpot, and no tier pays 3 and the cash ball.
+            three[1].NumberofMatches = 1;
+            Assert.Equal(string.Empty, ws.PrizeWon(three));
+
             LotteryMatches wrongMachine = new LotteryMatches();
+            wrongMachine.Add(new LotteryMatch(0, 1));
             wrongMachine.Add(new LotteryMatch(3, 1));
             Assert.Equal(string.Empty, ws.PrizeWon(wrongMachine));
         }
@@ -121,7 +127,7 @@ namespace LotteryManager.Tests
             Assert.Equal(9, last[1].Machines[1].Balls[0].Value);
 
             Pick[] more = ws.PickCutoff(6);
-            Assert.Null(more[4]);
+            Assert.Equal(4, more.Length);
             Assert.Equal(2, ws.FetchPreviousPick(last[1]).Index);
             Assert.Null(ws.FetchPick("99"));
         }

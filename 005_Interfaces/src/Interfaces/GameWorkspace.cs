@@ -176,12 +176,13 @@ namespace Interfaces
             // loop through all the prizes looking for one with the same matches.
             if (SelectedGame.Prizes.Count > 0)
             {
-                // The first prize in collection order with any matching entry wins, so the order
-                // in which prizes were parsed or added decides ties. Returns an empty string when
-                // nothing matches or the game has no prizes; SelectedGame and its Prizes must be
-                // set, or this throws.
+                // The first prize in collection order whose every entry is matched wins, so the
+                // order in which prizes were parsed or added decides ties. Returns an empty string
+                // when nothing matches or the game has no prizes; SelectedGame and its Prizes must
+                // be set, or this throws.
                 foreach (LotteryPrize prize in SelectedGame.Prizes)
                 {
+                    int found = 0;
                     foreach (LotteryMatch true_match in prize.Matches)
                     {
                         foreach (LotteryMatch match in matches)
@@ -191,9 +192,13 @@ namespace Interfaces
                             // defined as 3 matches on machine 1.
                             if (match.NumberofMatches == true_match.NumberofMatches && match.Machine == true_match.Machine)
                             {
-                                return prize.Amount.ToString();
+                                found++;
                             }
                         }
+                    }
+                    if (found > 0 && found == prize.Matches.Count)
+                    {
+                        return prize.Amount.ToString();
                     }
                 }
             }
@@ -492,16 +497,16 @@ namespace Interfaces
         public Pick[] PickCutoff()
         {
 
-            // Returns the last DrawingCutoff drawings, oldest first. The array is sized before the
-            // cutoff is clamped, so with cutoff 10 and 4 drawings the last 6 slots stay null.
+            // Returns the last DrawingCutoff drawings, oldest first; with cutoff 10 and 4
+            // drawings it returns those 4.
             int cutoff = DrawingCutoff;
-            Pick[] drawings = new Pick[cutoff];
             int i = 0;
 
             if (Drawings.Rows.Count < cutoff)
             {
                 cutoff = Drawings.Rows.Count;
             }
+            Pick[] drawings = new Pick[cutoff];
 
             // Count - DrawingCutoff to Count - 1
             for (int r = Drawings.Rows.Count - cutoff; r < Drawings.Rows.Count; r++)
@@ -520,13 +525,13 @@ namespace Interfaces
         public Pick[] PickCutoff(int cutoff)
         {
 
-            Pick[] drawings = new Pick[cutoff];
             int i = 0;
 
             if (Drawings.Rows.Count < cutoff)
             {
                 cutoff = Drawings.Rows.Count;
             }
+            Pick[] drawings = new Pick[cutoff];
 
             // Count - DrawingCutoff to Count - 1
             for (int r = Drawings.Rows.Count - cutoff; r < Drawings.Rows.Count; r++)
@@ -548,14 +553,14 @@ namespace Interfaces
         {
             // Takes the cutoff rows that end just before row index start, so start=20 and cutoff=5
             // reads rows 15 to 19. Start must not exceed Drawings.Rows.Count. When start is less
-            // than cutoff, the array keeps trailing null slots.
-            Pick[] drawings = new Pick[cutoff];
+            // than cutoff, only the start rows before it are returned.
             int i = 0;
 
             if (start < cutoff)
             {
                 cutoff = start;
             }
+            Pick[] drawings = new Pick[cutoff];
 
             // Count - DrawingCutoff to Count - 1
             for (int r = start - cutoff; r < start; r++)

@@ -100,7 +100,7 @@ namespace LotteryManager
 			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 67.1875F));
 			this.tableLayoutPanel1.Controls.Add(this.cboServices, 1, 0);
 			this.tableLayoutPanel1.Controls.Add(this.kryptonLabel1, 0, 0);
-			this.tableLayoutPanel1.Controls.Add(this.pgb, 1, 2);
+			this.tableLayoutPanel1.Controls.Add(this.pgb, 0, 2);
 			this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.tableLayoutPanel1.Location = new System.Drawing.Point(0, 0);
 			this.tableLayoutPanel1.Name = "tableLayoutPanel1";
