@@ -3,6 +3,9 @@ using System.Reflection;
 using System.Windows.Forms;
 using Interfaces;
 
+// Windows and their drawing are not safe across threads: the tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace LotteryManager.Tests
 {
     /// <summary>
