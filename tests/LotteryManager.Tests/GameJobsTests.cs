@@ -23,6 +23,8 @@ namespace LotteryManager.Tests
             Assert.NotNull(tree.Nodes["ISO 3166-2:US"].Nodes["ISO 3166-2:US-OR"]);
             Assert.True(w.Workspace.Wheels.Count > 0);
             Assert.True(w.Workspace.Filters.Count > 40);
+            Assert.Equal("#lottery", w.Get<ListBox>("ChatList").Items[0]);
+            Assert.Equal("localhost", w.Workspace.ChatChannels[0].Server);
 
             w.Form.LoadGames("ISO 3166-2:US-OR");
             Assert.InRange(w.List("lvwGames").Items.Count, 1, 10);
