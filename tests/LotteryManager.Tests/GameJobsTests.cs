@@ -108,5 +108,28 @@ namespace LotteryManager.Tests
             Assert.Equal(1, w.Workspace.Picks.Rows.Count);
             Assert.Equal(PickType.Random, (PickType)w.Workspace.Picks.Rows[0]["Type"]);
         }
+    
+
+        [Fact]
+        public void Settings_SavedKeepTheirValuesAndDefaults()
+        {
+            MainWindow w = new MainWindow();
+            int hot = UserSettings.Default.hotcutoff;
+            try
+            {
+                UserSettings.Default.hotcutoff = hot + 2;
+                UserSettings.Default.Save();
+                UserSettings.Default.Reload();
+                Assert.Equal(hot + 2, UserSettings.Default.hotcutoff);
+                Assert.Equal(hot + 2, w.Workspace.HotCutoff);
+                Assert.Equal("localhost", UserSettings.Default.chatserver);
+                Assert.Equal(UserSettings.Default.theme, w.Get<ComponentFactory.Krypton.Toolkit.KryptonManager>("kryptonManager1").GlobalPaletteMode);
+            }
+            finally
+            {
+                UserSettings.Default.hotcutoff = hot;
+                UserSettings.Default.Save();
+            }
+        }
     }
 }

@@ -17,6 +17,20 @@ namespace LotteryManager
         }
 
         /// <summary>
+        /// Mono writes a text setting that still holds its default as empty, so each is set to
+        /// its own value before saving.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (SettingsProperty property in Properties)
+            {
+                if (property.PropertyType == typeof(string))
+                    this[property.Name] = this[property.Name];
+            }
+            base.Save();
+        }
+
+        /// <summary>
         /// The palette of every window.
         /// </summary>
         [UserScopedSetting]
