@@ -379,7 +379,7 @@ namespace DefaultStatistics
 
             // Each call fills one row and returns true, and the call after the last row returns
             // false. Position is the row cursor and is reset to 0 so the next read starts over.
-            if (Miscellaneous.Position < Workspace.DrawingCutoff)
+            if (Miscellaneous.Position < DrawCutoff.Length)
             {
                 Pick pick = DrawCutoff[Miscellaneous.Position];
                 Miscellaneous.Items[0].Value = this.ShortDateString(pick.Date);
@@ -520,6 +520,8 @@ namespace DefaultStatistics
         {
             Pick previous = Workspace.FetchPick(pick.Index - 1);
             ListDictionary seq = new ListDictionary();
+            // The first drawing has no previous one, so none of its balls count.
+            if (previous != null)
             foreach (Ball ball in previous.Machines[0].Balls)
             {
                 // Each ball of the previous drawing adds its two neighbours, value minus 1 and
@@ -649,7 +651,7 @@ namespace DefaultStatistics
             if (DrawCutoff == null)
                 DrawCutoff = Workspace.PickCutoff(Workspace.DrawingCutoff);
 
-            if (PairAnalysis.Position < Workspace.DrawingCutoff)
+            if (PairAnalysis.Position < DrawCutoff.Length)
             {
                 Pick pick = DrawCutoff[PairAnalysis.Position];
                 PairAnalysis.Items[0].Value = this.ShortDateString(pick.Date);
@@ -721,7 +723,7 @@ namespace DefaultStatistics
             if (DrawCutoff == null)
                 DrawCutoff = Workspace.PickCutoff(Workspace.DrawingCutoff);
 
-            if (PositionalFrequency.Position < Workspace.DrawingCutoff)
+            if (PositionalFrequency.Position < DrawCutoff.Length)
             {
                 Pick pick = DrawCutoff[PositionalFrequency.Position];
                 PositionalFrequency.Items[0].Value = this.ShortDateString(pick.Date);
@@ -756,8 +758,8 @@ namespace DefaultStatistics
                 {
                     // master has an entry for every ball of this drawing, added in the loop above,
                     // so this lookup finds a key only if that loop ran at least once; with an
-                    // empty window master is empty and the lookup returns null.
-                    int value = int.Parse(master[pick.Machines[0].Balls[i].Value].ToString());                               
+                    // empty window master is empty and the value counts as 0.
+                    int value = Convert.ToInt32(master[pick.Machines[0].Balls[i].Value]);                               
                     sum += value;
                     
                     PositionalFrequency.Items[i + 1].Value = value.ToString();
@@ -797,7 +799,7 @@ namespace DefaultStatistics
             if (DrawCutoff == null)
                 DrawCutoff = Workspace.PickCutoff(Workspace.DrawingCutoff);
 
-            if (Divisors.Position < Workspace.DrawingCutoff)
+            if (Divisors.Position < DrawCutoff.Length)
             {
                 Pick pick = DrawCutoff[Divisors.Position];
                 ListDictionary diff = new ListDictionary();
@@ -875,7 +877,7 @@ namespace DefaultStatistics
             if (DrawCutoff == null)
                 DrawCutoff = Workspace.PickCutoff(Workspace.DrawingCutoff);
 
-            if (Successive.Position < Workspace.DrawingCutoff)
+            if (Successive.Position < DrawCutoff.Length)
             {
                 Pick pick = DrawCutoff[Successive.Position];
                 // Sorting is required: both the parity runs and the consecutive count compare
@@ -1009,7 +1011,7 @@ namespace DefaultStatistics
             if (DrawCutoff == null)
                 DrawCutoff = Workspace.PickCutoff(Workspace.DrawingCutoff);
 
-            if (HalvesThirds.Position < Workspace.DrawingCutoff)
+            if (HalvesThirds.Position < DrawCutoff.Length)
             {
                 Pick pick = DrawCutoff[HalvesThirds.Position];
                 // The third boundary uses integer division. For example, 49 gives 16, so the
@@ -1091,7 +1093,7 @@ namespace DefaultStatistics
 
             // The loop writes one column per ball, so a drawing must have no more balls than the
             // Drawn columns made in Load.
-            if (MiscSummary.Position < Workspace.DrawingCutoff)
+            if (MiscSummary.Position < DrawCutoff.Length)
             {
                 Pick pick = DrawCutoff[MiscSummary.Position];
                 MiscSummary.Items[0].Value = this.ShortDateString(pick.Date);
@@ -1615,7 +1617,7 @@ namespace DefaultStatistics
             if (DrawCutoff == null)
                 DrawCutoff = Workspace.PickCutoff(Workspace.DrawingCutoff);
 
-            if (Spacing.Position < Workspace.DrawingCutoff)
+            if (Spacing.Position < DrawCutoff.Length)
             {
                 Pick pick = DrawCutoff[Spacing.Position];
                 // Spacing needs ascending balls so that each gap is positive; this sorts the
@@ -1680,7 +1682,7 @@ namespace DefaultStatistics
 
             // Each ball is shown as a Roman numeral, followed by the numeral for the drawing's sum
             // in the last column.
-            if (RomanNumeral.Position < Workspace.DrawingCutoff)
+            if (RomanNumeral.Position < DrawCutoff.Length)
             {
                 Pick pick = DrawCutoff[RomanNumeral.Position];
                 RomanNumeral.Items[0].Value = this.ShortDateString(pick.Date);
@@ -1748,7 +1750,7 @@ namespace DefaultStatistics
             if (DrawCutoff == null)
                 DrawCutoff = Workspace.PickCutoff(Workspace.DrawingCutoff);
 
-            if (DigitalRoot.Position < Workspace.DrawingCutoff)
+            if (DigitalRoot.Position < DrawCutoff.Length)
             {
                 
                 Pick pick = DrawCutoff[DigitalRoot.Position];
@@ -1846,7 +1848,7 @@ namespace DefaultStatistics
             if (DrawCutoff == null)
                 DrawCutoff = Workspace.PickCutoff(Workspace.DrawingCutoff);
 
-            if (Ranges.Position < Workspace.DrawingCutoff)
+            if (Ranges.Position < DrawCutoff.Length)
             {
                 Pick pick = DrawCutoff[Ranges.Position];
                 
@@ -2350,7 +2352,7 @@ namespace DefaultStatistics
             if (DrawCutoff == null)
                 DrawCutoff = Workspace.PickCutoff(Workspace.DrawingCutoff);
 
-            if (DrawingSummary.Position < Workspace.DrawingCutoff)
+            if (DrawingSummary.Position < DrawCutoff.Length)
             {
                 Pick pick = DrawCutoff[DrawingSummary.Position];
                 // The Sum column reuses this value, so SumStat_Value runs once per row.

@@ -38,11 +38,13 @@ namespace LotteryManager.Tests
             return w;
         }
 
-        [Fact]
-        public void EveryStatisticGroup_ReadsToItsEnd()
+        [Theory]
+        [InlineData(1)]
+        [InlineData(12)]
+        public void EveryStatisticGroup_ReadsToItsEnd(int drawings)
         {
             // A small game: Normal Distribution sums every combination of its numbers.
-            MainWindow w = WithDrawings(12, "Cash 5");
+            MainWindow w = WithDrawings(drawings, "Cash 5");
             ListView table = w.List("lvwStatistics");
 
             foreach (LotteryStatisticGroup group in w.Workspace.Statistics)
@@ -50,7 +52,7 @@ namespace LotteryManager.Tests
                 w.Form.ShowStatistic(group);
                 Assert.Equal(group.Items.Count, table.Columns.Count);
                 if (group.Name == "Drawing Summary")
-                    Assert.Equal(w.Workspace.DrawingCutoff, table.Items.Count);
+                    Assert.Equal(Math.Min(drawings, w.Workspace.DrawingCutoff), table.Items.Count);
             }
         }
     }
