@@ -386,6 +386,8 @@ namespace DefaultFilters
             ListDictionary dictionary = new ListDictionary();
             // Two previous balls can mark the same neighbour, as 10 and 12 both mark 11, so the
             // Contains checks keep the keys unique. ListDictionary.Add throws on a duplicate key.
+            // The first drawing has no previous one, so it marks nothing.
+            if (prev != null)
             foreach (Ball ball in prev.Machines[0].Balls)
             {
                 decimal num = decimal.Subtract(ball.Value, 1);
@@ -571,7 +573,8 @@ namespace DefaultFilters
             // 0.
             for (int i = 0; i < Workspace.SelectedGame.Machines[0].Drawn; i++)
             {
-                int count = int.Parse(dictionary[pick.Machines[0].Balls[i].Value].ToString());
+                // With no earlier drawings the dictionary is empty and the count is 0.
+                int count = Convert.ToInt32(dictionary[pick.Machines[0].Balls[i].Value]);
                 sum += count;
             }
 
@@ -611,7 +614,8 @@ namespace DefaultFilters
             ListDictionary samenum = new ListDictionary();
             for (int i = 0; i < Workspace.SelectedGame.Machines[0].Drawn; i++)
             {
-                int count = int.Parse(dictionary[pick.Machines[0].Balls[i].Value].ToString());
+                // With no earlier drawings the dictionary is empty and the count is 0.
+                int count = Convert.ToInt32(dictionary[pick.Machines[0].Balls[i].Value]);
                 if (!samenum.Contains(count))
                     samenum.Add(count, 0);
             }

@@ -112,6 +112,20 @@ namespace LotteryManager.Tests
         }
 
         [Fact]
+        public void EveryFilter_RunsOverEveryDrawing()
+        {
+            MainWindow w = StatisticJobsTests.WithDrawings(12, "Powerball");
+            foreach (IFilter filter in w.Workspace.Filters)
+            {
+                filter.Enabled = true;
+                filter.From = 0;
+                filter.To = 99;
+                w.Form.StrategySearch();
+                filter.Enabled = false;
+            }
+        }
+
+        [Fact]
         public void GraphAndPublish_TakeTheStatisticShown()
         {
             MainWindow w = StatisticJobsTests.WithDrawings(12, "Powerball");
