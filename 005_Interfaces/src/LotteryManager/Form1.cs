@@ -1935,7 +1935,6 @@ namespace LotteryManager
                 Workspace.Countries[row["Country"]] = row["Country"];
             if (row["State"] != DBNull.Value)
                 Workspace.States[row["State"]] = row["State"];
-            LoadGames(string.Empty);
         }
 
         /// <summary>
@@ -2025,6 +2024,7 @@ namespace LotteryManager
             }
 
             Workspace.AddGameInfo(info);
+            LoadGames(string.Empty);
             return null;
         }
 
@@ -2097,7 +2097,6 @@ namespace LotteryManager
         /// </summary>
         private static void SetColumns(ListView list, DataTable table)
         {
-            list.Columns.Clear();
             foreach (DataColumn col in table.Columns)
             {
                 if (col.ColumnName != "ID" && col.ColumnName != "Matches")

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Interfaces;
@@ -96,21 +97,15 @@ namespace LotteryManager.Interfaces
         /// </summary>
         public ListViewItem ToListViewItem()
         {
-            ListViewItem item = null;
+            List<string> cells = new List<string>();
             foreach (BallMachine machine in _machines)
             {
                 foreach (Ball ball in machine.Balls)
-                {
-                    if (item == null)
-                        item = new ListViewItem(ball.ToString());
-                    else
-                        item.SubItems.Add(ball.ToString());
-                }
+                    cells.Add(ball.ToString());
             }
-            if (item == null)
-                item = new ListViewItem(string.Empty);
-            item.SubItems.Add(_date.ToShortDateString());
-            item.SubItems.Add(_type.ToString());
+            cells.Add(_date.ToShortDateString());
+            cells.Add(_type.ToString());
+            ListViewItem item = new ListViewItem(cells.ToArray());
             item.Tag = _index;
             return item;
         }
