@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using Combinatorial;
-using Combinatorial;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Linq;
@@ -13,7 +12,7 @@ using Interfaces;
 namespace DefaultStatistics
 {
     /// <summary>
-    /// The attribute marks this class as a plug-in of type SQL for the host application.
+    /// The attribute marks this class as a plug-in of type Statistic for the host application.
     /// </summary>
     [Plugin(PluginType.Statistic)]
     public class DefaultStatistics : IStatisticPlugin

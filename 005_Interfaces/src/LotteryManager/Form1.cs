@@ -887,9 +887,8 @@ namespace LotteryManager
         {
             try
             {
-                // This loop only ends when an exception escapes Invoke or Listen. The thread is a
-                // background thread, so it stops when the form closes.
-                while (1 == 1)
+                // The loop ends once the client is disconnected, as Form1_FormClosing does.
+                while (chatclient.IsConnected)
                 {
                     //NOTE: You just use a .Invoke method instead of a .BeginInvoke
                     IRCListenDelegate id = new IRCListenDelegate(IRCListen);
@@ -902,7 +901,9 @@ namespace LotteryManager
             }
             catch (Exception er)
             {
-                MessageBox.Show(er.Message, "IRC Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // Invoke fails once the closed form's handle is gone: that is no error to show.
+                if (IsHandleCreated)
+                    MessageBox.Show(er.Message, "IRC Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
