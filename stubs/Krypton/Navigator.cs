@@ -39,14 +39,6 @@ namespace ComponentFactory.Krypton.Navigator
     /// </summary>
     public class KryptonPage : Panel, ISupportInitialize
     {
-        private readonly PaletteHolder overrideFocus = new PaletteHolder();
-        private readonly PaletteHolder stateCommon = new PaletteHolder();
-        private readonly PaletteHolder stateDisabled = new PaletteHolder();
-        private readonly PaletteHolder stateNormal = new PaletteHolder();
-        private readonly PaletteHolder statePressed = new PaletteHolder();
-        private readonly PaletteHolder stateSelected = new PaletteHolder();
-        private readonly PaletteHolder stateTracking = new PaletteHolder();
-
         public string TextTitle { get; set; }
 
         public string TextDescription { get; set; }
@@ -57,19 +49,19 @@ namespace ComponentFactory.Krypton.Navigator
 
         public string UniqueName { get; set; }
 
-        public PaletteHolder OverrideFocus { get { return overrideFocus; } }
+        public PaletteHolder OverrideFocus { get; } = new PaletteHolder();
 
-        public PaletteHolder StateCommon { get { return stateCommon; } }
+        public PaletteHolder StateCommon { get; } = new PaletteHolder();
 
-        public PaletteHolder StateDisabled { get { return stateDisabled; } }
+        public PaletteHolder StateDisabled { get; } = new PaletteHolder();
 
-        public PaletteHolder StateNormal { get { return stateNormal; } }
+        public PaletteHolder StateNormal { get; } = new PaletteHolder();
 
-        public PaletteHolder StatePressed { get { return statePressed; } }
+        public PaletteHolder StatePressed { get; } = new PaletteHolder();
 
-        public PaletteHolder StateSelected { get { return stateSelected; } }
+        public PaletteHolder StateSelected { get; } = new PaletteHolder();
 
-        public PaletteHolder StateTracking { get { return stateTracking; } }
+        public PaletteHolder StateTracking { get; } = new PaletteHolder();
 
         public void BeginInit()
         {
@@ -151,20 +143,7 @@ namespace ComponentFactory.Krypton.Navigator
         private readonly System.Windows.Forms.Panel bar = new System.Windows.Forms.Panel();
         private readonly System.Windows.Forms.Panel content = new System.Windows.Forms.Panel();
         private readonly KryptonPageCollection pages;
-        private readonly PaletteHolder barValues = new PaletteHolder();
         private readonly PaletteHolder buttonValues = new PaletteHolder();
-        private readonly PaletteHolder groupValues = new PaletteHolder();
-        private readonly PaletteHolder headerValues = new PaletteHolder();
-        private readonly PaletteHolder outlookValues = new PaletteHolder();
-        private readonly PaletteHolder panelValues = new PaletteHolder();
-        private readonly PaletteHolder stackValues = new PaletteHolder();
-        private readonly PaletteHolder overrideFocus = new PaletteHolder();
-        private readonly PaletteHolder stateCommon = new PaletteHolder();
-        private readonly PaletteHolder stateDisabled = new PaletteHolder();
-        private readonly PaletteHolder stateNormal = new PaletteHolder();
-        private readonly PaletteHolder statePressed = new PaletteHolder();
-        private readonly PaletteHolder stateSelected = new PaletteHolder();
-        private readonly PaletteHolder stateTracking = new PaletteHolder();
         private NavigatorMode navigatorMode;
         private KryptonPage selectedPage;
 
@@ -192,36 +171,36 @@ namespace ComponentFactory.Krypton.Navigator
 
         public PaletteBackStyle PageBackStyle { get; set; }
 
-        public PaletteHolder Bar { get { return barValues; } }
+        public PaletteHolder Bar { get; } = new PaletteHolder();
 
         /// <summary>
         /// Button.CloseButtonDisplay set to Hide removes the strip's close button.
         /// </summary>
         public PaletteHolder Button { get { return buttonValues; } }
 
-        public PaletteHolder Group { get { return groupValues; } }
+        public PaletteHolder Group { get; } = new PaletteHolder();
 
-        public PaletteHolder Header { get { return headerValues; } }
+        public PaletteHolder Header { get; } = new PaletteHolder();
 
-        public PaletteHolder Outlook { get { return outlookValues; } }
+        public PaletteHolder Outlook { get; } = new PaletteHolder();
 
-        public PaletteHolder Panel { get { return panelValues; } }
+        public PaletteHolder Panel { get; } = new PaletteHolder();
 
-        public PaletteHolder Stack { get { return stackValues; } }
+        public PaletteHolder Stack { get; } = new PaletteHolder();
 
-        public PaletteHolder OverrideFocus { get { return overrideFocus; } }
+        public PaletteHolder OverrideFocus { get; } = new PaletteHolder();
 
-        public PaletteHolder StateCommon { get { return stateCommon; } }
+        public PaletteHolder StateCommon { get; } = new PaletteHolder();
 
-        public PaletteHolder StateDisabled { get { return stateDisabled; } }
+        public PaletteHolder StateDisabled { get; } = new PaletteHolder();
 
-        public PaletteHolder StateNormal { get { return stateNormal; } }
+        public PaletteHolder StateNormal { get; } = new PaletteHolder();
 
-        public PaletteHolder StatePressed { get { return statePressed; } }
+        public PaletteHolder StatePressed { get; } = new PaletteHolder();
 
-        public PaletteHolder StateSelected { get { return stateSelected; } }
+        public PaletteHolder StateSelected { get; } = new PaletteHolder();
 
-        public PaletteHolder StateTracking { get { return stateTracking; } }
+        public PaletteHolder StateTracking { get; } = new PaletteHolder();
 
         public KryptonPage SelectedPage
         {

@@ -205,20 +205,6 @@ namespace ComponentFactory.Krypton.Ribbon
         private readonly ContextMenuStrip appMenu = new ContextMenuStrip();
         private readonly ItemList<KryptonRibbonTab> ribbonTabs;
         private readonly RibbonAppButtonSettings ribbonAppButton;
-        private readonly PaletteHolder ribbonStrings = new PaletteHolder();
-        private readonly PaletteHolder ribbonStyles = new PaletteHolder();
-        private readonly PaletteRibbonAppGroupTab overrideFocus = new PaletteRibbonAppGroupTab();
-        private readonly PaletteRibbonAppGroupTab stateCheckedNormal = new PaletteRibbonAppGroupTab();
-        private readonly PaletteRibbonAppGroupTab stateCheckedTracking = new PaletteRibbonAppGroupTab();
-        private readonly PaletteRibbonAppGroupTab stateCommon = new PaletteRibbonAppGroupTab();
-        private readonly PaletteRibbonAppGroupTab stateContextCheckedNormal = new PaletteRibbonAppGroupTab();
-        private readonly PaletteRibbonAppGroupTab stateContextCheckedTracking = new PaletteRibbonAppGroupTab();
-        private readonly PaletteRibbonAppGroupTab stateContextNormal = new PaletteRibbonAppGroupTab();
-        private readonly PaletteRibbonAppGroupTab stateContextTracking = new PaletteRibbonAppGroupTab();
-        private readonly PaletteRibbonAppGroupTab stateDisabled = new PaletteRibbonAppGroupTab();
-        private readonly PaletteRibbonAppGroupTab stateNormal = new PaletteRibbonAppGroupTab();
-        private readonly PaletteRibbonAppGroupTab statePressed = new PaletteRibbonAppGroupTab();
-        private readonly PaletteRibbonAppGroupTab stateTracking = new PaletteRibbonAppGroupTab();
         private KryptonRibbonTab selectedTab;
         private bool initializing;
 
@@ -246,33 +232,33 @@ namespace ComponentFactory.Krypton.Ribbon
 
         public ItemList<KryptonRibbonTab> RibbonTabs { get { return ribbonTabs; } }
 
-        public PaletteHolder RibbonStrings { get { return ribbonStrings; } }
+        public PaletteHolder RibbonStrings { get; } = new PaletteHolder();
 
-        public PaletteHolder RibbonStyles { get { return ribbonStyles; } }
+        public PaletteHolder RibbonStyles { get; } = new PaletteHolder();
 
-        public PaletteRibbonAppGroupTab OverrideFocus { get { return overrideFocus; } }
+        public PaletteRibbonAppGroupTab OverrideFocus { get; } = new PaletteRibbonAppGroupTab();
 
-        public PaletteRibbonAppGroupTab StateCheckedNormal { get { return stateCheckedNormal; } }
+        public PaletteRibbonAppGroupTab StateCheckedNormal { get; } = new PaletteRibbonAppGroupTab();
 
-        public PaletteRibbonAppGroupTab StateCheckedTracking { get { return stateCheckedTracking; } }
+        public PaletteRibbonAppGroupTab StateCheckedTracking { get; } = new PaletteRibbonAppGroupTab();
 
-        public PaletteRibbonAppGroupTab StateCommon { get { return stateCommon; } }
+        public PaletteRibbonAppGroupTab StateCommon { get; } = new PaletteRibbonAppGroupTab();
 
-        public PaletteRibbonAppGroupTab StateContextCheckedNormal { get { return stateContextCheckedNormal; } }
+        public PaletteRibbonAppGroupTab StateContextCheckedNormal { get; } = new PaletteRibbonAppGroupTab();
 
-        public PaletteRibbonAppGroupTab StateContextCheckedTracking { get { return stateContextCheckedTracking; } }
+        public PaletteRibbonAppGroupTab StateContextCheckedTracking { get; } = new PaletteRibbonAppGroupTab();
 
-        public PaletteRibbonAppGroupTab StateContextNormal { get { return stateContextNormal; } }
+        public PaletteRibbonAppGroupTab StateContextNormal { get; } = new PaletteRibbonAppGroupTab();
 
-        public PaletteRibbonAppGroupTab StateContextTracking { get { return stateContextTracking; } }
+        public PaletteRibbonAppGroupTab StateContextTracking { get; } = new PaletteRibbonAppGroupTab();
 
-        public PaletteRibbonAppGroupTab StateDisabled { get { return stateDisabled; } }
+        public PaletteRibbonAppGroupTab StateDisabled { get; } = new PaletteRibbonAppGroupTab();
 
-        public PaletteRibbonAppGroupTab StateNormal { get { return stateNormal; } }
+        public PaletteRibbonAppGroupTab StateNormal { get; } = new PaletteRibbonAppGroupTab();
 
-        public PaletteRibbonAppGroupTab StatePressed { get { return statePressed; } }
+        public PaletteRibbonAppGroupTab StatePressed { get; } = new PaletteRibbonAppGroupTab();
 
-        public PaletteRibbonAppGroupTab StateTracking { get { return stateTracking; } }
+        public PaletteRibbonAppGroupTab StateTracking { get; } = new PaletteRibbonAppGroupTab();
 
         /// <summary>
         /// The tab whose groups show; null shows the first tab.

@@ -136,23 +136,17 @@ namespace ComponentFactory.Krypton.Toolkit
 
     public class KryptonButton : Button
     {
-        private readonly PaletteHolder values = new PaletteHolder();
-
-        public PaletteHolder Values { get { return values; } }
+        public PaletteHolder Values { get; } = new PaletteHolder();
     }
 
     public class KryptonCheckBox : CheckBox
     {
-        private readonly PaletteHolder values = new PaletteHolder();
-
-        public PaletteHolder Values { get { return values; } }
+        public PaletteHolder Values { get; } = new PaletteHolder();
     }
 
     public class KryptonLabel : Label
     {
-        private readonly PaletteHolder values = new PaletteHolder();
-
-        public PaletteHolder Values { get { return values; } }
+        public PaletteHolder Values { get; } = new PaletteHolder();
     }
 
     public class KryptonListBox : ListBox
@@ -177,12 +171,9 @@ namespace ComponentFactory.Krypton.Toolkit
 
     public class KryptonDataGridView : DataGridView
     {
-        private readonly PaletteHolder gridStyles = new PaletteHolder();
-        private readonly PaletteHolder stateCommon = new PaletteHolder();
+        public PaletteHolder GridStyles { get; } = new PaletteHolder();
 
-        public PaletteHolder GridStyles { get { return gridStyles; } }
-
-        public PaletteHolder StateCommon { get { return stateCommon; } }
+        public PaletteHolder StateCommon { get; } = new PaletteHolder();
 
         public bool HideOuterBorders { get; set; }
     }
