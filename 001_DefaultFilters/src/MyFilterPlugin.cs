@@ -1037,7 +1037,7 @@ namespace DefaultFilters
         #region Same Number of Digit
 
         /// <summary>
-        /// Largest number of times one digit appears across all padded balls. Digits 0 through 8
+        /// Largest number of times one digit appears across all padded balls. Digits 0 through 9
         /// are tallied. For 11, 12 and 31 the digit 1 appears 4 times.
         /// </summary>
         private bool SameDigitCheck_OnBeginCheck(LotteryManager.Interfaces.Pick pick)
@@ -1045,7 +1045,7 @@ namespace DefaultFilters
             int from = UserSettings.Default.samedigit_from;
             int to = UserSettings.Default.samedigit_to;
             int num2 = 0;
-            for (int i = 0; i < 9; i++)
+            for (int i = 0; i < 10; i++)
             {
                 int num3 = 0;
                 foreach (Ball ball in pick.Machines[0].Balls)
@@ -1338,7 +1338,7 @@ namespace DefaultFilters
         #region Large 3rd Check
 
         /// <summary>
-        /// With MaxBallValue 49 this counts balls of 32 or more.
+        /// With MaxBallValue 49 this counts balls of 33 or more.
         /// </summary>
         private bool LargeThirdFilter_OnBeginCheck(LotteryManager.Interfaces.Pick pick)
         {
@@ -1347,7 +1347,7 @@ namespace DefaultFilters
             int count = 0;
             foreach (Ball ball in pick.Machines[0].Balls)
             {
-                if (decimal.Multiply(valuetocheck, 2) <= ball.Value)
+                if (decimal.Multiply(valuetocheck, 2) < ball.Value)
                     count++;
             }
 
@@ -1708,18 +1708,18 @@ namespace DefaultFilters
 
         /// <summary>
         /// Starts at 1 so 1 is always included. Each divisor i found adds itself and its partner
-        /// number / i.
+        /// number / i, a square root once.
         /// </summary>
         private int SumofDivisors(int number)
         {
             int result = 1;
-            //Add divisors smaller than the number's square root.
+            //Add divisors up to the number's square root.
             int howmanyDivisorsAreSmaller =(int)Math.Sqrt(number);
-            for (int i = 2; i <= 1 + howmanyDivisorsAreSmaller; i++)
+            for (int i = 2; i <= howmanyDivisorsAreSmaller; i++)
             {
                 if (number % i == 0)
                 {
-                    result = result + i + number / i;
+                    result = result + i + (i == number / i ? 0 : number / i);
                 }
             }
             return result;
@@ -1965,8 +1965,7 @@ namespace DefaultFilters
         #region Consecutive Check
 
         /// <summary>
-        /// Counts adjacent pairs that differ by exactly 1. The range is checked after every pair,
-        /// so a running total below From rejects early.
+        /// Counts adjacent pairs that differ by exactly 1.
         /// </summary>
         private bool ConsecutiveCheck_OnBeginCheck(LotteryManager.Interfaces.Pick pick)
         {
@@ -1981,11 +1980,11 @@ namespace DefaultFilters
                     {
                         result++;
                     }
-
-                    if (result < this.ConsecutiveCheck.From || result > this.ConsecutiveCheck.To)
-                        return false;
                 }
             }
+
+            if (result < this.ConsecutiveCheck.From || result > this.ConsecutiveCheck.To)
+                return false;
 
             return true;
         }
@@ -2044,14 +2043,14 @@ namespace DefaultFilters
 
         /// <summary>
         /// Largest number of balls that share a first digit, with values below 10 having first
-        /// digit 0. For 5, 8 and 14 the digit 0 appears twice. Digits 0 to 8 are tallied.
+        /// digit 0. For 5, 8 and 14 the digit 0 appears twice. Digits 0 to 9 are tallied.
         /// </summary>
         private bool FirstDigitCheck_OnBeginCheck(LotteryManager.Interfaces.Pick pick)
         {
             int num = 0;
             foreach (BallMachine machine in pick.Machines)
             {
-                for (int i = 0; i < 9; i++)
+                for (int i = 0; i < 10; i++)
                 {
                     int num3 = 0;
                     foreach (Ball ball in machine.Balls)
@@ -2134,13 +2133,11 @@ namespace DefaultFilters
                     {
                         num++;
                     }
-
-                    // Checked after every ball, so a running prime count below From rejects at the
-                    // first ball.
-                    if (num < this.PrimeNumberCheck.From || num > this.PrimeNumberCheck.To)
-                        return false;
                 }
             }
+
+            if (num < this.PrimeNumberCheck.From || num > this.PrimeNumberCheck.To)
+                return false;
 
             return true;
         }
@@ -2151,14 +2148,14 @@ namespace DefaultFilters
 
         /// <summary>
         /// Largest number of balls that share a last digit. For 3, 13, 23 and 40 the result is 3.
-        /// Digits 0 to 8 are tallied.
+        /// Digits 0 to 9 are tallied.
         /// </summary>
         private bool LastDigitCheck_OnBeginCheck(LotteryManager.Interfaces.Pick pick)
         {
             int num = 0;
             foreach (BallMachine machine in pick.Machines)
             {
-                for (int i = 0; i < 9; i++)
+                for (int i = 0; i < 10; i++)
                 {
                     int num3 = 0;
                     foreach (Ball ball in machine.Balls)

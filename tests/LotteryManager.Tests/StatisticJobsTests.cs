@@ -112,6 +112,33 @@ namespace LotteryManager.Tests
         }
 
         [Fact]
+        public void Filters_CountOverTheWholePick()
+        {
+            MainWindow w = new MainWindow();
+            w.Play("Powerball");
+            string[] drawings = { "2 4 6 8 9", "2 4 5 8 9", "4 6 7 11 13", "9 19 29 39 40" };
+            for (int i = 0; i < drawings.Length; i++)
+                w.Form.AddPick(w.Workspace.Drawings, PickType.Drawing, "3/" + (i + 1) + "/2009", new[] { drawings[i], "10" });
+
+            // Divisor sums 1+3+6+7+4; two consecutive pairs; three primes; four balls ending in
+            // 9, so four 9 digits.
+            object[,] cases = { { "divisor", 21, 0 }, { "consecutive", 2, 1 }, { "prime", 3, 2 }, { "lastdigit", 4, 3 }, { "samedigit", 4, 3 } };
+            for (int c = 0; c < cases.GetLength(0); c++)
+            {
+                foreach (IFilter filter in w.Workspace.Filters)
+                {
+                    if (filter.PropertyKey != (string)cases[c, 0])
+                        continue;
+                    filter.Enabled = true;
+                    filter.From = filter.To = (int)cases[c, 1];
+                    Assert.Equal(1, w.Form.StrategySearch());
+                    Assert.True(w.List("lvwDrawings").Items[(int)cases[c, 2]].Selected, filter.PropertyKey);
+                    filter.Enabled = false;
+                }
+            }
+        }
+
+        [Fact]
         public void EveryFilter_RunsOverEveryDrawing()
         {
             MainWindow w = StatisticJobsTests.WithDrawings(12, "Powerball");
