@@ -1652,9 +1652,9 @@ namespace DefaultStatistics
                 
 
                 Spacing.Items[i].Value = sum.ToString();
-                // The average is the total gap over a fixed 4, rounded with banker's rounding. For
-                // example, a total of 30 gives 7.5, which rounds to 8.
-                decimal avg = decimal.Divide(sum, 4);
+                // The average is the total gap over the number of gaps, rounded with banker's
+                // rounding. For example, a total of 30 over 4 gaps gives 7.5, which rounds to 8.
+                decimal avg = decimal.Divide(sum, i - 1);
                 avg = decimal.Round(avg);                
                 Spacing.Items[i + 1].Value = avg.ToString();
                 Spacing.Items[i + 2].Value = largest.ToString();
@@ -1802,9 +1802,9 @@ namespace DefaultStatistics
                 for (int i = 0; i <= 24; i++)
                     skipnhit.Add(i, 0);
 
-                // The counter counts every miss so far across the whole cutoff and is not reset on
-                // a hit. Each hit is therefore tallied under the total misses seen before it, for
-                // example miss, hit, miss, miss, hit adds one to bucket 1 and one to bucket 3.
+                // The counter counts the misses since the last hit and is reset on a hit. Each hit
+                // is tallied under the misses just before it, for example miss, hit, miss, miss,
+                // hit adds one to bucket 1 and one to bucket 2.
                 int counter = 0;
                 foreach (Pick pick in DrawCutoff)
                 {                                        
@@ -1814,6 +1814,7 @@ namespace DefaultStatistics
                         // than 24 misses are not counted anywhere.
                         if(counter <= 24)
                             skipnhit[counter] = int.Parse(skipnhit[counter].ToString()) + 1;                        
+                        counter = 0;
                     }
                     else
                     {                        
@@ -2185,9 +2186,8 @@ namespace DefaultStatistics
             ListDictionary count = new ListDictionary();
             ListDictionary last = new ListDictionary();
 
-            // The count for hot numbers is seeded with 1, so the number shown is the hits in the
-            // window plus one.
-            count.Add(HotNumbers.Position, 1);
+            // The count for hot numbers is the hits in the window.
+            count.Add(HotNumbers.Position, 0);
             last.Add(HotNumbers.Position, string.Empty);
 
             foreach (Pick pick in DrawCutoff)
@@ -2427,10 +2427,10 @@ namespace DefaultStatistics
         {
             int sameness = 0;
 
-            // Digits 0 to 8 are checked on each ball padded to two digits, and the largest count
+            // Digits 0 to 9 are checked on each ball padded to two digits, and the largest count
             // of a single digit is returned. For example, 5, 15 and 25 share the digit 5 three
             // times.
-            for (int i = 0; i < 9; i++)
+            for (int i = 0; i < 10; i++)
             {
                 int tmpresult = 0;
                 foreach (Ball ball in pick.Machines[0].Balls)
@@ -2529,8 +2529,8 @@ namespace DefaultStatistics
             foreach (BallMachine machine in pick.Machines)
             {
                 // This returns the largest number of balls sharing one last digit, checked over
-                // digits 0 to 8 for every machine of the drawing.
-                for (int i = 0; i < 9; i++)
+                // digits 0 to 9 for every machine of the drawing.
+                for (int i = 0; i < 10; i++)
                 {
                     int tmpresult = 0;
                     foreach (Ball ball in machine.Balls)
@@ -2555,7 +2555,7 @@ namespace DefaultStatistics
             {
                 // This returns the largest number of balls sharing one tens digit. Single-digit
                 // balls pad to a tens digit of 0, so 3, 5 and 7 count as three.
-                for (int i = 0; i < 9; i++)
+                for (int i = 0; i < 10; i++)
                 {
                     int tmpresult = 0;
                     foreach (Ball ball in machine.Balls)
@@ -2576,16 +2576,16 @@ namespace DefaultStatistics
         private int SumofDivisors(int number)
         {
             
-            // The result starts at 1 and adds each divisor found from 2 to 1 + floor(sqrt(number))
-            // together with its partner. For example, 12 gives 1 + (2+6) + (3+4) + (4+3) = 23.
+            // The result starts at 1 and adds each divisor found from 2 to floor(sqrt(number))
+            // together with its partner, a square root once. For example, 12 gives 1 + (2+6) + (3+4) = 16.
             int sumOfDivisors = 1;
             int sqrtN = (int)Math.Sqrt(number);
-            for (int divisor = 2; divisor <= 1 + sqrtN; divisor++)
+            for (int divisor = 2; divisor <= sqrtN; divisor++)
             {
                 if (number % divisor == 0)
                 {  // we found a divisor
-                    // add it to the sum, plus its conjugate
-                    sumOfDivisors = sumOfDivisors + divisor + number / divisor;
+                    // add it to the sum, plus its conjugate unless it is the divisor itself
+                    sumOfDivisors = sumOfDivisors + divisor + (divisor == number / divisor ? 0 : number / divisor);
                 }
             }
             return sumOfDivisors;
@@ -2906,8 +2906,8 @@ namespace DefaultStatistics
 
         public void Show()
         {
-            AboutBox box = new AboutBox();
-            box.ShowDialog();
+            using (AboutBox box = new AboutBox())
+                box.ShowDialog();
         }
 
         #endregion

@@ -55,6 +55,42 @@ namespace LotteryManager.Tests
                     Assert.Equal(Math.Min(drawings, w.Workspace.DrawingCutoff), table.Items.Count);
             }
         }
+
+        [Fact]
+        public void Statistics_CountWhatTheirColumnsSay()
+        {
+            MainWindow w = new MainWindow();
+            w.Play("Lotto Plus");
+            string[] drawings = { "4 6 9 19 29 39", "1 2 3 5 7 8", "4 10 11 12 13 14", "2 15 16 17 18 20" };
+            for (int i = 0; i < drawings.Length; i++)
+                w.Form.AddPick(w.Workspace.Drawings, PickType.Drawing, "3/" + (i + 1) + "/2009", new[] { drawings[i] });
+            ListView table = w.List("lvwStatistics");
+            foreach (LotteryStatisticGroup group in w.Workspace.Statistics)
+            {
+                // Normal Distribution sums every combination of the 44 numbers: not read here.
+                if (group.Name != "Normal Distribution")
+                    w.Form.ShowStatistic(group);
+                if (group.Name == "Drawing Summary")
+                {
+                    // Four balls end in 9, and 09, 19, 29 and 39 hold four 9 digits.
+                    Assert.Equal("4", table.Items[0].SubItems[7].Text);
+                    Assert.Equal("4", table.Items[0].SubItems[8].Text);
+                }
+                if (group.Name == "Divisors")
+                {
+                    Assert.Equal("03", table.Items[0].SubItems[1].Text);
+                    Assert.Equal("06", table.Items[0].SubItems[2].Text);
+                }
+                // Gaps 2, 3, 10, 10 and 10 total 35 over five gaps.
+                if (group.Name == "Spacing")
+                    Assert.Equal("7", table.Items[0].SubItems[7].Text);
+                if (group.Name == "Hot Numbers")
+                    Assert.Equal("02", table.FindItemWithText("04").SubItems[1].Text);
+                // Ball 2 misses, hits, misses and hits: two hits after one miss each.
+                if (group.Name == "Skip and Hit")
+                    Assert.Equal("2", table.FindItemWithText("02").SubItems[2].Text);
+            }
+        }
     }
 }
 
