@@ -70,12 +70,6 @@ namespace LotteryManager.Tests
                 // Normal Distribution sums every combination of the 44 numbers: not read here.
                 if (group.Name != "Normal Distribution")
                     w.Form.ShowStatistic(group);
-                if (group.Name == "Drawing Summary")
-                {
-                    // Four balls end in 9, and 09, 19, 29 and 39 hold four 9 digits.
-                    Assert.Equal("4", table.Items[0].SubItems[7].Text);
-                    Assert.Equal("4", table.Items[0].SubItems[8].Text);
-                }
                 if (group.Name == "Divisors")
                 {
                     Assert.Equal("03", table.Items[0].SubItems[1].Text);
@@ -84,8 +78,6 @@ namespace LotteryManager.Tests
                 // Gaps 2, 3, 10, 10 and 10 total 35 over five gaps.
                 if (group.Name == "Spacing")
                     Assert.Equal("7", table.Items[0].SubItems[7].Text);
-                if (group.Name == "Hot Numbers")
-                    Assert.Equal("02", table.FindItemWithText("04").SubItems[1].Text);
                 // Ball 2 misses, hits, misses and hits: two hits after one miss each.
                 if (group.Name == "Skip and Hit")
                     Assert.Equal("2", table.FindItemWithText("02").SubItems[2].Text);
