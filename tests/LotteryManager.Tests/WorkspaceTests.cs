@@ -13,7 +13,6 @@ namespace LotteryManager.Tests
         internal static GameWorkspace Playing(GameInfo info)
         {
             GameWorkspace ws = new GameWorkspace();
-            ws.GameInfoAdded += delegate { };
             ws.AddGameInfo(info);
             ws.SelectGame(1);
             return ws;
@@ -61,6 +60,17 @@ namespace LotteryManager.Tests
             Assert.Equal(8, ws.Drawings.Columns.Count);
             Assert.True(ws.Winnings.Columns.Contains("Matches"));
             Assert.True((bool)ws.Games.Rows[0]["Selected"]);
+        }
+
+        [Fact]
+        public void Events_WithNoHandlerAttached_ChangeTheDataOnly()
+        {
+            // Playing adds the game info with no GameInfoAdded handler.
+            GameWorkspace ws = Playing(CashBall());
+            ws.AddNewsfeed("Results", "results.xml");
+            Assert.Single(ws.Newsfeeds);
+            ws.GameChanged(1);
+            ws.DrawingsUpdated();
         }
 
         [Fact]

@@ -119,20 +119,20 @@ namespace Interfaces
 
 
             // Computes a date from the current day of the week, and on Tuesday and Friday also the
-            // time of day. The hour-and-minute test needs both to exceed their limits, so 22:30
-            // does not advance the date while 22:50 does. The result is in month-day-year order
+            // time of day: from 22:45 on, the date advances, so 22:30 does not advance the date
+            // while 22:50 and 23:10 do. The result is in month-day-year order
             // without padding, for example "3-7-2024".
             switch (time.DayOfWeek)
             {
                 case (DayOfWeek.Friday):
-                    if (time.Hour > 21 && time.Minute > 44)
+                    if (time.TimeOfDay >= new TimeSpan(22, 45, 0))
                     {
                         time = time.AddDays(4);
                     }
                     break;
 
                 case (DayOfWeek.Tuesday):
-                    if (time.Hour > 21 && time.Minute > 44)
+                    if (time.TimeOfDay >= new TimeSpan(22, 45, 0))
                     {
                         time = time.AddDays(3);
                     }

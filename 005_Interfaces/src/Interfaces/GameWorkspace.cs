@@ -95,24 +95,25 @@ namespace Interfaces
         private Game _game;
 
         /// <summary>
-        /// Raises OnDrawingsUpdated with no null check, so calling this before any handler is
-        /// attached throws NullReferenceException.
+        /// Raises OnDrawingsUpdated if a handler is attached.
         /// </summary>
         public virtual void DrawingsUpdated()
         {
             // Invokes the delegate from :: DrawingsUpdated();
-            OnDrawingsUpdated();
+            if (OnDrawingsUpdated != null)
+                OnDrawingsUpdated();
         }
 
 
         /// <summary>
-        /// Raises OnGameChanged with the id as given; like DrawingsUpdated, it throws if no handler
-        /// has been attached.
+        /// Raises OnGameChanged with the id as given, like DrawingsUpdated only if a handler is
+        /// attached.
         /// </summary>
         public virtual void GameChanged(int id)
         {
             // Invokes the delegate from :: GameChanged();
-            OnGameChanged(id);
+            if (OnGameChanged != null)
+                OnGameChanged(id);
         }
 
         #endregion
@@ -280,12 +281,13 @@ namespace Interfaces
         public void AddNewsfeed(string name, string source)
         {
             // The feed is added before NewsfeedAdded is raised, so handlers already see it in
-            // Newsfeeds. Raising the event throws if no handler is attached.
+            // Newsfeeds. It is raised only if a handler is attached.
             RssFeed feed = new RssFeed();
             feed.Source = source;
             feed.Title = name;
             Newsfeeds.Add(feed);
-            NewsfeedAdded();
+            if (NewsfeedAdded != null)
+                NewsfeedAdded();
         }
 
         #endregion
@@ -484,7 +486,8 @@ namespace Interfaces
             Games.Rows.Add(row);
 
             // invoke the delegate from :: GameInfoAdded();
-            GameInfoAdded();
+            if (GameInfoAdded != null)
+                GameInfoAdded();
         }
 
         #endregion
