@@ -142,6 +142,7 @@ namespace LotteryManager
 			this.btnUpdates.Name = "btnUpdates";
 			this.btnUpdates.Size = new System.Drawing.Size(124, 38);
 			this.btnUpdates.TabIndex = 0;
+			this.btnUpdates.Enabled = false;
 			this.btnUpdates.Text = "Update Drawings";
 			this.btnUpdates.Values.ExtraText = "";
 			this.btnUpdates.Values.Image = null;
@@ -201,7 +202,9 @@ namespace LotteryManager
         {
             if (game.Name == "Powerball")
             {
-                loadpowerball(UserSettings.Default.powerballurl);
+                // A failed read keeps the stored drawings.
+                if (!loadpowerball(UserSettings.Default.powerballurl))
+                    return false;
                 // Sorts the downloaded picks before Generate copies them into the table in that
                 // order.
                 PowerBallResults.Picks.Sort();
@@ -213,9 +216,9 @@ namespace LotteryManager
 
         /// <summary>
         /// Reads a whitespace-separated text feed; only lines containing a slash (a date) are
-        /// treated as drawings, so header lines are skipped.
+        /// treated as drawings, so header lines are skipped. Returns false if the read failed.
         /// </summary>
-        private void loadpowerball(String url)
+        private bool loadpowerball(String url)
         {
             try
             {
@@ -253,8 +256,8 @@ namespace LotteryManager
                         bm2.Balls.Add(Int32.Parse(data[12]));
                         p.Machines.Add(bm2);
 
-                        // The date is parsed with the current culture's rules.
-                        p.Date = DateTime.Parse(cDate);
+                        // The date is month first, whatever the current culture.
+                        p.Date = DateTime.Parse(cDate, System.Globalization.CultureInfo.InvariantCulture);
                         p.Type = PickType.Drawing;
 
                         PowerBallResults.Picks.Add(p);
@@ -263,21 +266,22 @@ namespace LotteryManager
 
                 sr.Close();
                 request = null;
+                return true;
             }
             catch (Exception ex)
             {
-                // Any network or parse failure ends the read; picks added before it stay in the
-                // list.
+                // Any network or parse failure ends the read and fails the update.
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
 
         }
 
 		/// <summary>
 		/// Reads a semicolon-separated feed: date; comma-separated main numbers; extra ball. Lines
-		/// without a semicolon are skipped.
+		/// without a semicolon are skipped. Returns false if the read failed.
 		/// </summary>
-		private void loadNumbers(String url)
+		private bool loadNumbers(String url)
 		{
 			try 
 			{
@@ -324,7 +328,7 @@ namespace LotteryManager
 						bm2.Balls.Add(cBall);
 						p.Machines.Add(bm2);
 
-						p.Date = DateTime.Parse(cDate);
+						p.Date = DateTime.Parse(cDate, System.Globalization.CultureInfo.InvariantCulture);
 						p.Type = PickType.Drawing;
 
 						MegaMillionsResults.Picks.Add(p);
@@ -333,10 +337,12 @@ namespace LotteryManager
 
 				sr.Close();
 				request = null;
+				return true;
 			}
 			catch(Exception ex)
 			{
 				MessageBox.Show(ex.Message,"Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				return false;
 			}
 		}
 
@@ -344,8 +350,7 @@ namespace LotteryManager
 		{
 			if (game.Name == "Mega Millions")
 			{
-				loadNumbers(UserSettings.Default.megamillionsurl);
-				return true;
+				return loadNumbers(UserSettings.Default.megamillionsurl);
 			}
 
 			return false;
@@ -357,7 +362,8 @@ namespace LotteryManager
 		}
 
 		/// <summary>
-		/// Runs on a worker thread, started from the button click.
+		/// Runs on a worker thread, started from the button click. The download runs here; the
+		/// combo is read, and the table and the window are changed, on the UI thread.
 		/// </summary>
 		private void Generate()
 		{
@@ -366,28 +372,33 @@ namespace LotteryManager
 				service.Game = Workspace.FetchGameInfo(Workspace.SelectedGame.Index);
 
 			// Do we have updates?
-			if (Updates[cboServices.SelectedIndex].UpdatesCheck)
+			int index = (int)Invoke(new Func<int>(delegate { return cboServices.SelectedIndex; }));
+			bool updates = Updates[index].UpdatesCheck;
+			Invoke(new MethodInvoker(delegate
 			{
-				// Clear everything..
-				Workspace.Drawings.Rows.Clear();
-
-				// Now go through and add everything..
-				pgb.Maximum = Updates[cboServices.SelectedIndex].Picks.Count;
-				// The table is cleared only when the selected service reports updates, so a
-				// non-matching game keeps its old rows.
-				foreach (Pick pick in Updates[cboServices.SelectedIndex].Picks)
+				if (updates)
 				{
-					AddPick(pick);
-					pgb.PerformStep();
+					// Clear everything..
+					Workspace.Drawings.Rows.Clear();
+
+					// Now go through and add everything..
+					pgb.Maximum = Updates[index].Picks.Count;
+					// The table is cleared only when the selected service reports updates, so a
+					// non-matching game or a failed read keeps its old rows.
+					foreach (Pick pick in Updates[index].Picks)
+					{
+						AddPick(pick);
+						pgb.PerformStep();
+					}
 				}
-			}
-			
-			// Update UI...
-			btnUpdates.Enabled = true;
-			cboServices.Enabled = true;
-			// This runs after the rows are replaced so listeners see the new data.
-			Workspace.DrawingsUpdated();
-			Close();
+
+				// Update UI...
+				btnUpdates.Enabled = true;
+				cboServices.Enabled = true;
+				// This runs after the rows are replaced so listeners see the new data.
+				Workspace.DrawingsUpdated();
+				Close();
+			}));
 		}
 
         private void btnUpdates_Click(object sender, System.EventArgs e)

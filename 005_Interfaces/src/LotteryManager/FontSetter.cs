@@ -15,8 +15,7 @@ namespace LotteryManager
 		private bool _italic  = false;
 
 		/// <summary>
-		/// A single shared instance backs Default and is compared against in Equals checks
-		/// throughout the table classes.
+		/// A single shared instance holds the defaults that Default hands out copies of.
 		/// </summary>
 		private static FontSetter _default =new FontSetter();
 
@@ -54,14 +53,16 @@ namespace LotteryManager
 		{
 			get
 			{
-				// Every read restores the default values, because callers hold this same instance
-				// and may have modified it.
+				// Every read restores the default values and returns a copy, so a caller's changes
+				// stay its own.
 				_default.FontColor = Color.Black;
 				_default.FontSize = 8;
 				_default.FontFace = "Tahoma";
 				_default.Bold = false;
 				_default.Italic = false; 
-				return _default; 
+				FontSetter copy = new FontSetter();
+				copy.CopyFrom(_default);
+				return copy; 
 			}
 		}
 

@@ -855,8 +855,9 @@ namespace LotteryManager
 
             string name = ChatUserList.SelectedItem.ToString();
 
-            // An existing private page is reused rather than duplicated.
-            if (ChatNavigator.Pages["priv_" + name] == null)
+            // An existing private page is reused rather than duplicated; its name is stripped as
+            // ChatAddPage strips it.
+            if (ChatNavigator.Pages["priv_" + Regex.Replace(name, @"[^\w\.@-]", "")] == null)
             {
                 ChatAddPage(name, "priv_");
             }
@@ -926,7 +927,7 @@ namespace LotteryManager
                         string channame = Workspace.ChatChannels[ChatList.SelectedIndex].Name;
 
                         //has to leave all the channels it's in before joining another
-                        if (chatclient.JoinedChannels.Count != 0)
+                        if (chatclient.JoinedChannels.Count != 0 && chatclient.JoinedChannels[0] != channame)
                         {
                             string leavechan = chatclient.JoinedChannels[0];
                             chatclient.RfcPart(leavechan);
@@ -1305,8 +1306,8 @@ namespace LotteryManager
                     // Find selects the first case-sensitive match anywhere in the box.
                     // SelectionColor then recolors whatever is selected, so this overload must run
                     // after the text has been appended.
-                    box.Find(nick, RichTextBoxFinds.MatchCase);
-                    box.SelectionColor = color;
+                    if (box.Find(nick, 0, box.TextLength, RichTextBoxFinds.MatchCase | RichTextBoxFinds.Reverse) >= 0)
+                        box.SelectionColor = color;
                 }
             }
             catch (Exception er)
@@ -1438,12 +1439,14 @@ namespace LotteryManager
             {
 
                 // The first private message from a nick opens its page, and later ones reuse it.
-                if (ChatNavigator.Pages["priv_" + e.Data.Nick] == null)
+                // The page name is stripped as ChatAddPage strips it.
+                string pagename = "priv_" + Regex.Replace(e.Data.Nick, @"[^\w\.@-]", "");
+                if (ChatNavigator.Pages[pagename] == null)
                 {
                     ChatAddPage(e.Data.Nick, "priv_");
                 }
 
-                KryptonPage page = ChatNavigator.Pages["priv_" + e.Data.Nick];
+                KryptonPage page = ChatNavigator.Pages[pagename];
 
                 ChatBoxUpdate(page, "<" + e.Data.Nick + "> " + e.Data.Message);
 
@@ -1512,8 +1515,9 @@ namespace LotteryManager
             //change the nick if it's connected and the chat nickname settings have been changed
             if (chatclient.IsConnected)
             {
-                // A nick request is sent only when the saved nick differs from the current one.
-                if (UserSettings.Default.chatnick != chatclient.Nickname)
+                // A nick request is sent only when the saved nick is set and differs from the
+                // current one.
+                if (UserSettings.Default.chatnick != string.Empty && UserSettings.Default.chatnick != chatclient.Nickname)
                 {
                     chatclient.RfcNick(UserSettings.Default.chatnick);
                 }

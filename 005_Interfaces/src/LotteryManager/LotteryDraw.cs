@@ -159,7 +159,8 @@ namespace LotteryManager
                 {
                     Balls.Remove(p.Tag.ToString());
                     p.Image = pickNumber(p.Width, p.Height, p.Tag.ToString(), Brushes.White);
-                    NumberRemoved(int.Parse(p.Tag.ToString()));
+                    if (NumberRemoved != null)
+                        NumberRemoved(int.Parse(p.Tag.ToString()));
                 }
                 else
                 {
@@ -168,7 +169,8 @@ namespace LotteryManager
                     if (Balls.Count < MaxSelected) 
                     {
                         Balls.Add(int.Parse(p.Tag.ToString()));
-                        NumberAdded(int.Parse(p.Tag.ToString()));
+                        if (NumberAdded != null)
+                            NumberAdded(int.Parse(p.Tag.ToString()));
                     }
                 }
             }
@@ -187,6 +189,8 @@ namespace LotteryManager
             graphics.DrawRectangle(pen, 0, 0, width - 1, height - 1);
             graphics.DrawString(number, font, Brushes.Black, 5, 5);
             graphics.Dispose();
+            font.Dispose();
+            pen.Dispose();
 
             return bitmap;
         }

@@ -19,8 +19,9 @@ namespace LotteryManager
 		/// Create a new <see cref="RowCollection"/> from an existing one
 		/// </summary>
 		public RowCollection(RowCollection value ){
-			// Rows are re-added through Add, so each one's Table is overwritten with this
-			// collection's Table, which is still null inside a constructor.
+			// Rows are re-added through Add, which sets each one's Table to this collection's
+			// Table, so it takes the original's first and the rows keep their owner.
+			this.Table = value.Table;
 			this.AddRange(value);
 		}
 		/// <summary>
@@ -33,7 +34,7 @@ namespace LotteryManager
 		public Row this[int index] { 
 			get{ return (Row)List[index]; }
 			// The row's Table is set after it is stored, so a replaced row takes this collection's
-			// owner. Insert does not do this, so inserted rows keep whatever Table they had.
+			// owner, as added and inserted rows do.
 			set{ List[index] = value; ((Row)List[index]).Table = this.Table; }
 		}
 		/// <summary>
@@ -63,7 +64,7 @@ namespace LotteryManager
 		/// <summary>
 		/// Insert a Row to a certain intex
 		/// </summary>
-		public void  Insert(int index, Row value){List.Insert(index,value);}
+		public void  Insert(int index, Row value){value.Table = this.Table; List.Insert(index,value);}
 		/// <summary>
 		/// new Enumerator
 		/// </summary>
@@ -145,6 +146,7 @@ namespace LotteryManager
 		/// </summary>
 		public CellCollection(CellCollection value )
 		{
+			this.Row = value.Row;
 			this.AddRange(value);
 		}
 		/// <summary>
@@ -157,8 +159,7 @@ namespace LotteryManager
 		public Cell this[int index] 
 		{ 
 			get{ return (Cell)List[index]; }
-			// The cell takes this collection's Row after storing. Insert does not do this, so an
-			// inserted cell inherits nothing until its Row is set.
+			// The cell takes this collection's Row after storing, as added and inserted cells do.
 			set{ List[index] = value; ((Cell)List[index]).Row = this.Row; }
 		}
 		/// <summary>
@@ -196,7 +197,7 @@ namespace LotteryManager
 		/// <summary>
 		/// Insert a Cell into a specific index
 		/// </summary>
-		public void  Insert(int index, Cell value){List.Insert(index,value);}
+		public void  Insert(int index, Cell value){value.Row = this.Row; List.Insert(index,value);}
 		/// <summary>
 		/// new enumerator
 		/// </summary>

@@ -59,9 +59,9 @@ namespace LotteryManager
                     LotteryDrawBalls.MaxNumbers = (int)Workspace.SelectedGame.Machines[cboMachines.SelectedIndex].MaxBallValue;
                     LotteryDrawBalls.NumberAdded += new LotteryDraw.OnPick(LotteryDrawBalls_PickPressed);
                     LotteryDrawBalls.NumberRemoved += new LotteryDraw.OnPick(LotteryDrawBalls_NumberRemoved);
-                    // Nine is only a starting cap; choosing a wheel replaces it with that wheel's
-                    // number count.
-                    LotteryDrawBalls.MaxSelected = 9;
+                    // Nine is only a starting cap; a chosen wheel replaces it with that wheel's
+                    // number count, here and when the wheel is chosen.
+                    LotteryDrawBalls.MaxSelected = cboWheel.SelectedIndex < 0 ? 9 : Wheels[cboWheel.SelectedIndex].Numbers;
                         
                     LotteryDrawBalls.ResumeLayout();
                     LotteryDrawBalls.PerformLayout();  
