@@ -44,6 +44,17 @@ namespace LotteryManager.Tests
             other.SendMessage(SendType.Message, "#lottery", "23 42");
             Control messages = page.Controls["irctbl_lottery"].Controls["ircmsg_lottery"];
             Until(() => messages.Text.Contains("<" + other.Nickname + "> 23 42"));
+
+            // The private page of a nick with brackets is named without them; both lines land on it.
+            other.RfcNick("[" + other.Nickname + "]");
+            Until(() => { other.Listen(false); return other.Nickname.StartsWith("["); });
+            other.SendMessage(SendType.Message, chat.Nickname, "7 11");
+            other.SendMessage(SendType.Message, chat.Nickname, "13 17");
+            KryptonPageCollection pages = w.Get<KryptonNavigator>("ChatNavigator").Pages;
+            string priv = "priv_" + other.Nickname.Trim('[', ']');
+            Until(() => pages[priv] != null && pages[priv].Controls["irctbl_" + priv].Controls["ircmsg_" + priv].Text.Contains("13 17"));
+            Assert.Contains("<" + other.Nickname + "> 7 11", pages[priv].Controls["irctbl_" + priv].Controls["ircmsg_" + priv].Text);
+            Assert.Equal(2, pages.Count);
             other.Disconnect();
 
             Thread listen = (Thread)new ArrayList(w.Get<Hashtable>("threadHolder").Values)[0];

@@ -1,7 +1,10 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using Interfaces;
 using LotteryManager.Interfaces;
 using Xunit;
@@ -14,18 +17,42 @@ namespace LotteryManager.Tests
     public class DrawingJobsTests
     {
         /// <summary>
-        /// Runs the Update Drawings window for the game on its chosen service, as its button's
-        /// worker thread does.
+        /// Chooses the service in the Update Drawings window of the game played and presses its
+        /// button, off until then; waits while the worker thread reads and the window closes.
+        /// Windows may be touched only on their own thread. An error box is closed.
         /// </summary>
-        private static void Update(MainWindow w, string game, int service)
+        private static void Update(MainWindow w, int service)
         {
-            w.Play(game);
             GameWorkspace workspace = w.Workspace;
             DrawingUpdate update = new DrawingUpdate(ref workspace);
             update.Show();
             BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
-            ((System.Windows.Forms.ComboBox)typeof(DrawingUpdate).GetField("cboServices", flags).GetValue(update)).SelectedIndex = service;
-            typeof(DrawingUpdate).GetMethod("Generate", flags).Invoke(update, null);
+            Control button = (Control)typeof(DrawingUpdate).GetField("btnUpdates", flags).GetValue(update);
+            Assert.False(button.Enabled);
+            ((ComboBox)typeof(DrawingUpdate).GetField("cboServices", flags).GetValue(update)).SelectedIndex = service;
+            Control.CheckForIllegalCrossThreadCalls = true;
+            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer();
+            closer.Tick += delegate
+            {
+                foreach (Form box in new ArrayList(Application.OpenForms))
+                {
+                    if (box != w.Form && box != update)
+                        box.Close();
+                }
+            };
+            closer.Start();
+            try
+            {
+                typeof(DrawingUpdate).GetMethod("btnUpdates_Click", flags).Invoke(update, new object[] { button, EventArgs.Empty });
+                for (DateTime end = DateTime.Now.AddSeconds(20); !update.IsDisposed && DateTime.Now < end; Thread.Sleep(10))
+                    Application.DoEvents();
+            }
+            finally
+            {
+                closer.Dispose();
+                Control.CheckForIllegalCrossThreadCalls = false;
+            }
+            Assert.True(update.IsDisposed);
         }
 
         [Fact]
@@ -34,6 +61,11 @@ namespace LotteryManager.Tests
             Dictionary<string, string> files = new Dictionary<string, string>();
             files["/pb"] = "Draw Date   WB1 WB2 WB3 WB4 WB5 PB\n03/14/2009  08  19  24  37  55  11\n03/07/2009  05  12  20  33  41  07\n";
             files["/mm"] = "Mega Millions\n03/06/2009; 5, 12, 20, 33, 41; 7\n03/10/2009; 1, 9, 26, 38, 52; 44\n";
+            files["/bad"] = "Mega Millions\n03/13/2009; 2, 4, 6, 8, 10; 12\n03/17/2009; 1, 9\n";
+            // The error box turns every window off, and Mono's WebBrowser fails in some windows of
+            // earlier tests: they are closed first.
+            foreach (Form old in new ArrayList(Application.OpenForms))
+                old.Close();
             string powerball = UserSettings.Default.powerballurl;
             string megamillions = UserSettings.Default.megamillionsurl;
             using (FeedServer server = new FeedServer(files))
@@ -44,7 +76,8 @@ namespace LotteryManager.Tests
                     UserSettings.Default.megamillionsurl = server.Url("/mm");
                     MainWindow w = new MainWindow();
 
-                    Update(w, "Powerball", 1);
+                    w.Play("Powerball");
+                    Update(w, 1);
                     Assert.Equal(2, w.Workspace.Drawings.Rows.Count);
                     Pick first = new Pick(w.Workspace.SelectedGame, w.Workspace.Drawings.Rows[0]);
                     Assert.Equal(new DateTime(2009, 3, 7), first.Date);
@@ -52,12 +85,18 @@ namespace LotteryManager.Tests
                     Assert.Equal(7, first.Machines[1].Balls[0].Value);
                     Assert.Equal(2, w.List("lvwDrawings").Items.Count);
 
-                    Update(w, "Mega Millions", 0);
+                    w.Play("Mega Millions");
+                    Update(w, 0);
                     Assert.Equal(2, w.Workspace.Drawings.Rows.Count);
                     Pick last = new Pick(w.Workspace.SelectedGame, w.Workspace.Drawings.Rows[1]);
                     Assert.Equal(new DateTime(2009, 3, 10), last.Date);
                     Assert.Equal(52, last.Machines[0].Balls[4].Value);
                     Assert.Equal(44, last.Machines[1].Balls[0].Value);
+
+                    // A read that fails keeps the drawings.
+                    UserSettings.Default.megamillionsurl = server.Url("/bad");
+                    Update(w, 0);
+                    Assert.Equal(2, w.Workspace.Drawings.Rows.Count);
                 }
                 finally
                 {

@@ -44,5 +44,29 @@ namespace LotteryManager.Tests
             Assert.Contains("bgcolor=#F5F5F5", html);
             Assert.DoesNotContain("bgcolor=#000000", html);
         }
+
+        [Fact]
+        public void RowsAndCells_KeepTheirOwnerAndTheirOwnFont()
+        {
+            Table table = new Table();
+            Row first = new Row();
+            table.Rows.Add(first);
+            Row inserted = new Row();
+            table.Rows.Insert(0, inserted);
+            Assert.Same(table, inserted.Table);
+            new RowCollection(table.Rows);
+            Assert.Same(table, first.Table);
+
+            Cell cell = new Cell("1");
+            first.Cells.Insert(0, cell);
+            Assert.Same(first, cell.Row);
+            new CellCollection(first.Cells);
+            Assert.Same(first, cell.Row);
+
+            FontSetter bold = FontSetter.Default;
+            bold.Bold = true;
+            Assert.False(FontSetter.Default.Bold);
+            Assert.True(bold.Bold);
+        }
     }
 }

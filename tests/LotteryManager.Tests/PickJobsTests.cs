@@ -157,6 +157,9 @@ namespace LotteryManager.Tests
             wheel.Show();
 
             System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            // After Reset the selector still takes the ten numbers of the chosen wheel.
+            typeof(WheelShort).GetMethod("btnReset_Click", flags).Invoke(wheel, new object[] { null, System.EventArgs.Empty });
+            Assert.Equal(10, ((LotteryDraw)typeof(WheelShort).GetField("LotteryDrawBalls", flags).GetValue(wheel)).MaxSelected);
             BallMachines machines = (BallMachines)typeof(WheelShort).GetField("Machines", flags).GetValue(wheel);
             foreach (int n in new[] { 3, 6, 9, 12, 15, 18, 21, 24, 27, 30 })
                 machines[0].Balls.Add(n);
@@ -171,6 +174,18 @@ namespace LotteryManager.Tests
                 Assert.Equal(acdfi[i], first.Machines[0].Balls[i].Value);
             Assert.Equal(PickType.Wheel, first.Type);
             Assert.Single(first.Machines[1].Balls);
+        }
+
+        [Fact]
+        public void LotteryDraw_ClickedTwiceWithNoHandlers_AddsAndRemovesTheNumber()
+        {
+            LotteryDraw draw = new LotteryDraw();
+            draw.MaxNumbers = 10;
+            System.Reflection.MethodInfo click = typeof(LotteryDraw).GetMethod("pictureBox_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            click.Invoke(draw, new object[] { draw.Controls[2], System.EventArgs.Empty });
+            Assert.Equal(3, draw.Balls[0].Value);
+            click.Invoke(draw, new object[] { draw.Controls[2], System.EventArgs.Empty });
+            Assert.Empty(draw.Balls);
         }
     }
 }

@@ -270,8 +270,9 @@ namespace LotteryManager
             }
             catch (Exception ex)
             {
-                // Any network or parse failure ends the read and fails the update.
-                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // Any network or parse failure ends the read and fails the update. The box is
+                // shown on the UI thread, as every window is.
+                Invoke(new MethodInvoker(delegate { MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }));
                 return false;
             }
 
@@ -341,7 +342,7 @@ namespace LotteryManager
 			}
 			catch(Exception ex)
 			{
-				MessageBox.Show(ex.Message,"Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				Invoke(new MethodInvoker(delegate { MessageBox.Show(ex.Message,"Error",MessageBoxButtons.OK,MessageBoxIcon.Error); }));
 				return false;
 			}
 		}
