@@ -71,7 +71,8 @@ namespace LotteryManager
         
         void LotteryDrawBalls_NumberRemoved(int number)
         {
-
+            // A removed number leaves the selected machine too, as an added one joins it.
+            Machines[cboMachines.SelectedIndex].Balls = LotteryDrawBalls.Balls;
         }
 
         private void ShortWheel_Load(object sender, EventArgs e)
