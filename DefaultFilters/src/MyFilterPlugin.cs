@@ -144,7 +144,7 @@ namespace DefaultFilters
         {            
             // Filters runs in the order they are added here. The third argument is the settings
             // key prefix and must stay stable, or saved ranges will no longer be found.
-            LastDigitCheck = new Filter("Last Digit Check", "Checks the last digit of each ball", "lastdigit"); ;
+            LastDigitCheck = new Filter("Last Digit Check", "Checks the last digit of each ball", "lastdigit");
             LastDigitCheck.OnBeginCheck += new Filter.BeginCheck(LastDigitCheck_OnBeginCheck); 
             Filters.Add(LastDigitCheck);
 
@@ -353,8 +353,8 @@ namespace DefaultFilters
                 {
                     for (int j = i + 1; j < pick.Machines[0].Balls.Count; j++)
                     {
-                        int num = pick.Machines[0].Balls[i].Value + pick.Machines[0].Balls[j].Value;
-                        if (pick.Machines[0].Balls.Contains(num))
+                        int sum = pick.Machines[0].Balls[i].Value + pick.Machines[0].Balls[j].Value;
+                        if (pick.Machines[0].Balls.Contains(sum))
                             validcount++;
                     }
                 }
@@ -390,13 +390,12 @@ namespace DefaultFilters
             if (prev != null)
             foreach (Ball ball in prev.Machines[0].Balls)
             {
-                decimal num = decimal.Subtract(ball.Value, 1);
-                int key = int.Parse(num.ToString());
-                int num3 = int.Parse(decimal.Add(ball.Value, 1).ToString());                
-                if (!dictionary.Contains(key))
-                    dictionary.Add(key, 0);
-                if (!dictionary.Contains(num3))
-                    dictionary.Add(num3, 0);
+                int below = ball.Value - 1;
+                int above = ball.Value + 1;
+                if (!dictionary.Contains(below))
+                    dictionary.Add(below, 0);
+                if (!dictionary.Contains(above))
+                    dictionary.Add(above, 0);
             }
 
             int validcount = 0;
@@ -563,7 +562,7 @@ namespace DefaultFilters
                     if (!dictionary.Contains(ball.Value))
                         dictionary.Add(ball.Value, 0);
                     if (ball.Value == pick2.Machines[0].Balls[index].Value)
-                        dictionary[ball.Value] = int.Parse(dictionary[ball.Value].ToString()) + 1;
+                        dictionary[ball.Value] = (int)dictionary[ball.Value] + 1;
                     index++;
                 }
             }
@@ -606,7 +605,7 @@ namespace DefaultFilters
                     if (!dictionary.Contains(ball.Value))
                         dictionary.Add(ball.Value, 0);
                     if (ball.Value == pick2.Machines[0].Balls[index].Value)
-                        dictionary[ball.Value] = int.Parse(dictionary[ball.Value].ToString()) + 1;
+                        dictionary[ball.Value] = (int)dictionary[ball.Value] + 1;
                     index++;
                 }
             }
@@ -763,10 +762,10 @@ namespace DefaultFilters
                 {
                     int first = pick.Machines[0].Balls[i1].Value;
                     int last = pick.Machines[0].Balls[i1 + 1].Value;
-                    int num2 = GetDistance(first, last);
-                    if (collection.Contains(num2))
+                    int distance = GetDistance(first, last);
+                    if (collection.Contains(distance))
                     {
-                        collection.Remove(num2.ToString());
+                        collection.Remove(distance.ToString());
                         matchedcount++;
                     }
                 }
@@ -795,14 +794,14 @@ namespace DefaultFilters
             {
                 int first = pick.Machines[0].Balls[i].Value;
                 int last = pick.Machines[0].Balls[i + 1].Value;
-                int num4 = 0;
+                int distance = 0;
                 for (int j = first; j < last; j++)
                 {
-                    num4++;
+                    distance++;
                 }
-                if (!samedist.Contains(num4))
+                if (!samedist.Contains(distance))
                 {
-                    samedist.Add(num4, 1);
+                    samedist.Add(distance, 1);
                 }
             }
 
@@ -822,28 +821,25 @@ namespace DefaultFilters
         /// </summary>
         private bool DivideThreeCheck_OnBeginCheck(LotteryManager.Interfaces.Pick pick)
         {
-            int from = UserSettings.Default.dividethree_from;
-            int to = UserSettings.Default.dividethree_to;
-            int num2 = 0;
+            int most = 0;
             for (int i = 0; i < 3; i++)
             {
-                int num3 = 0;
+                int count = 0;
                 foreach (Ball ball in pick.Machines[0].Balls)
                 {
-                    decimal num4 = decimal.Remainder(ball.Value, 3);
-                    if (i == num4)
+                    if (i == ball.Value % 3)
                     {
-                        num3++;
+                        count++;
                     }
                 }
 
-                if (num3 > num2)
+                if (count > most)
                 {
-                    num2 = num3;
+                    most = count;
                 }
             }
 
-            if (num2 < this.DivideThreeCheck.From || num2 > this.DivideThreeCheck.To)
+            if (most < this.DivideThreeCheck.From || most > this.DivideThreeCheck.To)
                 return false;
 
             return true;
@@ -858,14 +854,14 @@ namespace DefaultFilters
         /// </summary>
         private bool LastDigitSum_OnBeginCheck(LotteryManager.Interfaces.Pick pick)
         {
-            int num = 0;
+            int sum = 0;
             foreach (Ball ball in pick.Machines[0].Balls)
             {
                 string checknum = string.Format("{0:D2}", ball.Value);
                 string digit = checknum.Substring(1, 1);
-                num += int.Parse(digit);
+                sum += int.Parse(digit);
             }
-            if (num < this.LastDigitSum.From || num > this.LastDigitSum.To)
+            if (sum < this.LastDigitSum.From || sum > this.LastDigitSum.To)
                 return false;
 
             return true;
@@ -884,12 +880,12 @@ namespace DefaultFilters
         {
             int srnum = 0;
             int max = 0;
-            bool flag = false;
+            bool inrun = false;
             foreach (Ball ball in pick.Machines[0].Balls)
             {
                 if (Ball.OddEven(ball.Value) == parity)
                 {
-                    if (flag)
+                    if (inrun)
                     {
                         // The first ball of a run is not counted when it is seen, so it is added
                         // here once the run's second ball arrives.
@@ -903,12 +899,12 @@ namespace DefaultFilters
                             max = srnum;
                         }
                     }
-                    flag = true;
+                    inrun = true;
                 }
                 else
                 {
                     srnum = 0;
-                    flag = false;
+                    inrun = false;
                 }
             }
 
@@ -952,12 +948,12 @@ namespace DefaultFilters
         /// </summary>
         private int GetDistance(int first, int last)
         {
-            int num2 = 0;
+            int distance = 0;
             for (int i = first; i < last; i++)
             {
-                num2++;
+                distance++;
             }
-            return num2;
+            return distance;
         }
 
         // Distance between the lowest and the highest ball of a pick
@@ -985,8 +981,6 @@ namespace DefaultFilters
         /// </summary>
         private bool ACValueFilter_OnBeginCheck(LotteryManager.Interfaces.Pick pick)
         {
-            int from = UserSettings.Default.acvalue_from;
-            int to = UserSettings.Default.acvalue_to;
 
             int size = pick.Machines[0].Drawn;
             // The array holds Drawn slots, so a pick with more balls than Drawn throws in
@@ -1017,7 +1011,7 @@ namespace DefaultFilters
                 int distance = GetDistance(balls[0].Value, balls[1].Value);
                 if (processed.Contains(distance))
                 {
-                    processed[distance] = int.Parse(processed[distance].ToString()) + 1;
+                    processed[distance] = (int)processed[distance] + 1;
                 }
                 else
                 {
@@ -1025,7 +1019,7 @@ namespace DefaultFilters
                 }
             }
 
-            decimal count = decimal.Subtract(processed.Count, (pick.Machines[0].Drawn - 1));
+            int count = processed.Count - (pick.Machines[0].Drawn - 1);
 
             if (count < this.ACValueFilter.From || count > this.ACValueFilter.To)
                 return false;
@@ -1042,12 +1036,10 @@ namespace DefaultFilters
         /// </summary>
         private bool SameDigitCheck_OnBeginCheck(LotteryManager.Interfaces.Pick pick)
         {
-            int from = UserSettings.Default.samedigit_from;
-            int to = UserSettings.Default.samedigit_to;
-            int num2 = 0;
+            int most = 0;
             for (int i = 0; i < 10; i++)
             {
-                int num3 = 0;
+                int count = 0;
                 foreach (Ball ball in pick.Machines[0].Balls)
                 {
                     string checknum = string.Format("{0:D2}", ball.Value);
@@ -1055,18 +1047,18 @@ namespace DefaultFilters
                     {
                         if (i == int.Parse(checknum[j].ToString()))
                         {
-                            num3++;
+                            count++;
                         }
                     }
                 }
 
-                if (num2 < num3)
+                if (most < count)
                 {
-                    num2 = num3;
+                    most = count;
                 }
             }
 
-            if (num2 < this.SameDigitCheck.From || num2 > this.SameDigitCheck.To)
+            if (most < this.SameDigitCheck.From || most > this.SameDigitCheck.To)
                 return false;
 
             return true;
@@ -1089,13 +1081,13 @@ namespace DefaultFilters
             {
                 if (from <= to)
                 {
-                    int num3 = from;                    
+                    int start = from;                    
                     // Offset 0 would be the pick's own position, so the window starts at 1.
-                    if (num3 == 0)
-                        num3++;
+                    if (start == 0)
+                        start++;
 
                     int cutoff;
-                    for (cutoff = num3; cutoff < to; cutoff++)
+                    for (cutoff = start; cutoff < to; cutoff++)
                     {
                         int index = 0;
                         if (pick.Index != -1)
@@ -1116,7 +1108,7 @@ namespace DefaultFilters
                         }
                         else
                         {
-                            dictionary[total] = int.Parse(dictionary[total].ToString()) + 1;
+                            dictionary[total] = (int)dictionary[total] + 1;
                         }
                     }
 
@@ -1161,13 +1153,13 @@ namespace DefaultFilters
             {
                 if (from <= to)
                 {
-                    int num3 = from;
-                    if (num3 == 0)
-                        num3++;
+                    int start = from;
+                    if (start == 0)
+                        start++;
 
                     ListDictionary dictionary = new ListDictionary();
                     int cutoff;
-                    for (cutoff = num3; cutoff < to; cutoff++)
+                    for (cutoff = start; cutoff < to; cutoff++)
                     {
                         int index = 0;
                         if (pick.Index != -1)
@@ -1183,7 +1175,7 @@ namespace DefaultFilters
                         }
                         else
                         {
-                            dictionary[distance] = int.Parse(dictionary[distance].ToString()) + 1;
+                            dictionary[distance] = (int)dictionary[distance] + 1;
                         }
                     }
 
@@ -1220,13 +1212,13 @@ namespace DefaultFilters
                 int to = PastSumFilter.To;
                 if (from <= to)
                 {
-                    int num3 = from;
-                    if (num3 == 0)
-                        num3++;
+                    int start = from;
+                    if (start == 0)
+                        start++;
 
                     ListDictionary dictionary = new ListDictionary();
                     int cutoff;
-                    for (cutoff = num3; cutoff < to; cutoff++)
+                    for (cutoff = start; cutoff < to; cutoff++)
                     {
                         Pick currentpick = Workspace.FetchPick(pick, cutoff);
                         int sum = currentpick.Machines[0].Balls.Sum();
@@ -1236,7 +1228,7 @@ namespace DefaultFilters
                         }
                         else
                         {
-                            dictionary[sum] = int.Parse(dictionary[sum].ToString()) + 1;
+                            dictionary[sum] = (int)dictionary[sum] + 1;
                         }
                     }
 
@@ -1266,19 +1258,19 @@ namespace DefaultFilters
         /// </summary>
         private bool EvenCheck_OnBeginCheck(LotteryManager.Interfaces.Pick pick)
         {
-            int num = 0;
+            int count = 0;
             foreach (BallMachine machine in pick.Machines)
             {
                 foreach (Ball ball in machine.Balls)
                 {
                     if (ball.Parity == ParityType.Even)
                     {
-                        num++;
+                        count++;
                     }
                 }
             }
 
-            if (num < this.EvenCheck.From || num > this.EvenCheck.To)
+            if (count < this.EvenCheck.From || count > this.EvenCheck.To)
                 return false;
 
             return true;
@@ -1289,17 +1281,15 @@ namespace DefaultFilters
         #region Small 3rd Check
 
         /// <summary>
-        /// With MaxBallValue 49 the third is 16, and balls up to 16 count. Integer division already
-        /// floors, so the Math.Floor step changes nothing.
+        /// With MaxBallValue 49 the third is 16, and balls up to 16 count.
         /// </summary>
         private bool SmallThirdFilter_OnBeginCheck(LotteryManager.Interfaces.Pick pick)
         {
-            int gamemaxvalue = Workspace.SelectedGame.Machines[0].MaxBallValue / 3;
-            int valuetocheck = int.Parse(Math.Floor(double.Parse(gamemaxvalue.ToString())).ToString());
+            int third = Workspace.SelectedGame.Machines[0].MaxBallValue / 3;
             int count = 0;
             foreach (Ball ball in pick.Machines[0].Balls)
             {
-                if (ball.Value <= valuetocheck)
+                if (ball.Value <= third)
                     count++;
             }           
 
@@ -1318,12 +1308,11 @@ namespace DefaultFilters
         /// </summary>
         private bool MiddleThirdFilter_OnBeginCheck(LotteryManager.Interfaces.Pick pick)
         {
-            int gamemaxvalue = Workspace.SelectedGame.Machines[0].MaxBallValue / 3;
-            int valuetocheck = int.Parse(Math.Floor(double.Parse(gamemaxvalue.ToString())).ToString());
+            int third = Workspace.SelectedGame.Machines[0].MaxBallValue / 3;
             int count = 0;
             foreach (Ball ball in pick.Machines[0].Balls)
             {
-                if (ball.Value > valuetocheck && decimal.Multiply(valuetocheck, 2) >= ball.Value)
+                if (ball.Value > third && third * 2 >= ball.Value)
                     count++;
             }
 
@@ -1342,12 +1331,11 @@ namespace DefaultFilters
         /// </summary>
         private bool LargeThirdFilter_OnBeginCheck(LotteryManager.Interfaces.Pick pick)
         {
-            int gamemaxvalue = Workspace.SelectedGame.Machines[0].MaxBallValue / 3;
-            int valuetocheck = int.Parse(Math.Floor(double.Parse(gamemaxvalue.ToString())).ToString());
+            int third = Workspace.SelectedGame.Machines[0].MaxBallValue / 3;
             int count = 0;
             foreach (Ball ball in pick.Machines[0].Balls)
             {
-                if (decimal.Multiply(valuetocheck, 2) < ball.Value)
+                if (third * 2 < ball.Value)
                     count++;
             }
 
@@ -1366,13 +1354,12 @@ namespace DefaultFilters
         /// </summary>
         private bool HighFilter_OnBeginCheck(LotteryManager.Interfaces.Pick pick)
         {
-            int gamemaxvalue = Workspace.SelectedGame.Machines[0].MaxBallValue / 2;
-            int valuetocheck = int.Parse(Math.Floor(double.Parse(gamemaxvalue.ToString())).ToString());
+            int half = Workspace.SelectedGame.Machines[0].MaxBallValue / 2;
 
             int count = 0;
             foreach (Ball ball in pick.Machines[0].Balls)
             {
-                if (ball.Value > valuetocheck)
+                if (ball.Value > half)
                     count++;
             }
 
@@ -1390,13 +1377,12 @@ namespace DefaultFilters
         /// </summary>
         private bool LowFilter_OnBeginCheck(LotteryManager.Interfaces.Pick pick)
         {
-            int gamemaxvalue = Workspace.SelectedGame.Machines[0].MaxBallValue / 2;
-            int valuetocheck = int.Parse(Math.Floor(double.Parse(gamemaxvalue.ToString())).ToString());
+            int half = Workspace.SelectedGame.Machines[0].MaxBallValue / 2;
 
             int count = 0;
             foreach (Ball ball in pick.Machines[0].Balls)
             {
-                if (ball.Value <= valuetocheck)
+                if (ball.Value <= half)
                     count++;
             }
 
@@ -1418,39 +1404,39 @@ namespace DefaultFilters
             if (LuckyBalls == null)
             {
                 LuckyBalls = new BallCollection();
-                int clavier = 1;
-                int carre = 1;
-                int losange = 1;
+                int everythird = 1;
+                int everyseventh = 1;
+                int everyninth = 1;
                 // Three cycling counters drop odd numbers in turn. Only a number that survives all
                 // three is added.
                 for (int number = 1; number <= Workspace.SelectedGame.Machines[0].MaxBallValue; number++)
                 {
                     if (Ball.OddEven(number) == ParityType.Odd)
                     {
-                        if (clavier == 3)
+                        if (everythird == 3)
                         {
-                            clavier = 1;
+                            everythird = 1;
                         }
                         else
                         {
-                            if (carre == 7)
+                            if (everyseventh == 7)
                             {
-                                carre = 1;
+                                everyseventh = 1;
                             }
                             else
                             {
-                                if (losange == 9)
+                                if (everyninth == 9)
                                 {
-                                    losange = 1;
+                                    everyninth = 1;
                                 }
                                 else
                                 {
                                     LuckyBalls.Add(number);
-                                    losange++;
+                                    everyninth++;
                                 }
-                                carre++;
+                                everyseventh++;
                             }
-                            clavier++;
+                            everythird++;
                         }
                     }
                 }
@@ -1472,7 +1458,7 @@ namespace DefaultFilters
 
         #endregion
 
-        #region Prior Digtal Root
+        #region Prior Digital Root
         /// <summary>
         /// Like the prior divisor check but on digital roots. It runs only when draws are loaded
         /// and a previous draw exists, and otherwise accepts.
@@ -1526,8 +1512,7 @@ namespace DefaultFilters
             int count = 0;
             foreach (Ball ball in pick.Machines[0].Balls)
             {
-                int value = SumofDigits(ball.Value);
-                count += value;
+                count += SumofDigits(ball.Value);
             }
 
             if (count < this.RootSumFilter.From || count > this.RootSumFilter.To)
@@ -1639,7 +1624,7 @@ namespace DefaultFilters
                     {
                         if (ball2.Value == ball.Value)
                         {
-                            samepos[index] = int.Parse(samepos[index].ToString()) + 1;
+                            samepos[index] = (int)samepos[index] + 1;
                             break;
                         }
                         index++;
@@ -1648,7 +1633,7 @@ namespace DefaultFilters
 
                 foreach (DictionaryEntry entry in samepos)
                 {
-                    int count = int.Parse(entry.Value.ToString());
+                    int count = (int)entry.Value;
                     if (count < this.PositionalFilter.From || count > this.PositionalFilter.To)
                     {
                         return false;
@@ -1670,10 +1655,10 @@ namespace DefaultFilters
         private bool DistanceFilter_OnBeginCheck(LotteryManager.Interfaces.Pick pick)
         {
             int result = 0;
-            int num2 = Workspace.SelectedGame.Machines[0].Drawn - 1;
+            int lastindex = Workspace.SelectedGame.Machines[0].Drawn - 1;
             pick.Machines[0].Balls.Sort();
             int first = pick.Machines[0].Balls[0].Value;
-            int last = pick.Machines[0].Balls[num2].Value;
+            int last = pick.Machines[0].Balls[lastindex].Value;
             for (int number = first; number < last; number++)
             {
                 result++;
@@ -1854,14 +1839,14 @@ namespace DefaultFilters
                     }
                     else
                     {
-                        dictionary[i] = int.Parse(dictionary[i].ToString()) + 1;
+                        dictionary[i] = (int)dictionary[i] + 1;
                     }
                 }
             }
 
             foreach (Ball ball in pick.Machines[0].Balls)
             {
-                if (int.Parse(dictionary[ball.Value].ToString()) > Workspace.HotCutoff)
+                if ((int)dictionary[ball.Value] > Workspace.HotCutoff)
                     result++;
             }
 
@@ -1880,7 +1865,7 @@ namespace DefaultFilters
         /// </summary>
         private bool HotNumberCheck_OnBeginCheck(LotteryManager.Interfaces.Pick pick)
         {
-            int num = 0;
+            int count = 0;
             Pick[] pickArray;
 
             if (pick.Index != -1)
@@ -1897,7 +1882,7 @@ namespace DefaultFilters
                     {
                         if (dictionary.Contains(ball.Value))
                         {
-                            dictionary[ball.Value] = int.Parse(dictionary[ball.Value].ToString()) + 1;
+                            dictionary[ball.Value] = (int)dictionary[ball.Value] + 1;
                         }
                         else
                         {
@@ -1913,15 +1898,15 @@ namespace DefaultFilters
                 {
                     if (dictionary.Contains(ball2.Value))
                     {
-                        num++;
+                        count++;
                         // Returns early once the count passes To, since it can only grow.
-                        if (num > this.HotNumberCheck.To)
+                        if (count > this.HotNumberCheck.To)
                             return false;
                     }
                 }
             }
 
-            if (num < this.HotNumberCheck.From)
+            if (count < this.HotNumberCheck.From)
                 return false;
 
             return true;
@@ -1974,9 +1959,9 @@ namespace DefaultFilters
             {
                 for (int i = 0; i < machine.Balls.Count - 1; i++)
                 {
-                    int num3 = machine.Balls[i].Value + 1;
-                    int num4 = machine.Balls[i + 1].Value;
-                    if (num3 == num4)
+                    int next = machine.Balls[i].Value + 1;
+                    int following = machine.Balls[i + 1].Value;
+                    if (next == following)
                     {
                         result++;
                     }
@@ -2000,12 +1985,12 @@ namespace DefaultFilters
         private ListDictionary GetMultiples(int number, int max)
         {
             ListDictionary dictionary = new ListDictionary();
-            int num = 0;
+            int multiple = 0;
             // A number of 0 never reaches max, so the loop would not end.
-            for (int i = 2; num < max; i++)
+            for (int i = 2; multiple < max; i++)
             {
-                num = i * number;
-                dictionary.Add(num, num);
+                multiple = i * number;
+                dictionary.Add(multiple, multiple);
             }
             return dictionary;
         }
@@ -2047,28 +2032,28 @@ namespace DefaultFilters
         /// </summary>
         private bool FirstDigitCheck_OnBeginCheck(LotteryManager.Interfaces.Pick pick)
         {
-            int num = 0;
+            int most = 0;
             foreach (BallMachine machine in pick.Machines)
             {
                 for (int i = 0; i < 10; i++)
                 {
-                    int num3 = 0;
+                    int count = 0;
                     foreach (Ball ball in machine.Balls)
                     {
                         string checknum = string.Format("{0:D2}", ball.Value);
                         string digit = checknum.Substring(0, 1);
                         if (i == int.Parse(digit))
                         {
-                            num3++;
+                            count++;
                         }
                     }
-                    if (num3 > num)
+                    if (count > most)
                     {
-                        num = num3;
+                        most = count;
                     }
                 }
             }
-            if (num < this.FirstDigitCheck.From || num > this.FirstDigitCheck.To)
+            if (most < this.FirstDigitCheck.From || most > this.FirstDigitCheck.To)
                 return false;
 
             return true;
@@ -2085,8 +2070,8 @@ namespace DefaultFilters
         {
             foreach (BallMachine machine in pick.Machines)
             {
-                int num = machine.Balls.Sum();
-                if (num < this.SumCheck.From || num > this.SumCheck.To)
+                int sum = machine.Balls.Sum();
+                if (sum < this.SumCheck.From || sum > this.SumCheck.To)
                     return false;
             }
 
@@ -2099,19 +2084,19 @@ namespace DefaultFilters
 
         private bool OddCheck_OnBeginCheck(LotteryManager.Interfaces.Pick pick)
         {
-            int num = 0;
+            int count = 0;
             foreach (BallMachine machine in pick.Machines)
             {
                 foreach (Ball ball in machine.Balls)
                 {
                     if (ball.Parity == ParityType.Odd)
                     {
-                        num++;
+                        count++;
                     }
                 }
             }
 
-            if (num < this.OddCheck.From || num > this.OddCheck.To)
+            if (count < this.OddCheck.From || count > this.OddCheck.To)
                 return false;
 
             return true;
@@ -2123,7 +2108,7 @@ namespace DefaultFilters
 
         private bool PrimeNumberCheck_OnBeginCheck(LotteryManager.Interfaces.Pick pick)
         {
-            int num = 0;
+            int count = 0;
            
             foreach (BallMachine machine in pick.Machines)
             {
@@ -2131,12 +2116,12 @@ namespace DefaultFilters
                 {
                     if (ball.IsPrime)
                     {
-                        num++;
+                        count++;
                     }
                 }
             }
 
-            if (num < this.PrimeNumberCheck.From || num > this.PrimeNumberCheck.To)
+            if (count < this.PrimeNumberCheck.From || count > this.PrimeNumberCheck.To)
                 return false;
 
             return true;
@@ -2152,29 +2137,29 @@ namespace DefaultFilters
         /// </summary>
         private bool LastDigitCheck_OnBeginCheck(LotteryManager.Interfaces.Pick pick)
         {
-            int num = 0;
+            int most = 0;
             foreach (BallMachine machine in pick.Machines)
             {
                 for (int i = 0; i < 10; i++)
                 {
-                    int num3 = 0;
+                    int count = 0;
                     foreach (Ball ball in machine.Balls)
                     {
                         string checknum = string.Format("{0:D2}", ball.Value);
                         string digit = checknum.Substring(1, 1);
                         if (i == int.Parse(digit))
                         {
-                            num3++;
+                            count++;
                         }
                     }
-                    if (num3 > num)
+                    if (count > most)
                     {
-                        num = num3;
+                        most = count;
                     }
                 }
             }
 
-            if (num < this.LastDigitCheck.From || num > this.LastDigitCheck.To)
+            if (most < this.LastDigitCheck.From || most > this.LastDigitCheck.To)
                 return false;
 
             return true;
