@@ -352,17 +352,17 @@ namespace DefaultFilters
                 {
                     // Filters and FilterList share positions, so SelectedIndex picks the matching
                     // filter object.
-                    this.StatGroup.ValuesPrimary.Heading = ((Interfaces.Filter) this.Filters[this.FilterList.SelectedIndex]).Name;
-                    this.StatGroup.ValuesSecondary.Heading = ((Interfaces.Filter) this.Filters[this.FilterList.SelectedIndex]).Description;
+                    this.StatGroup.ValuesPrimary.Heading = this.Filters[this.FilterList.SelectedIndex].Name;
+                    this.StatGroup.ValuesSecondary.Heading = this.Filters[this.FilterList.SelectedIndex].Description;
                     // This indexes the cache by int position, which equals the list index by
                     // construction. Assigning Value raises nudFrom_ValueChanged, which writes the
                     // same value back under the same key. NumericUpDown only accepts 0 to 300
                     // here, so a stored bound outside that range throws and lands in the catch. An
                     // empty placeholder also throws, at int.Parse.
-                    this.nudFrom.Value = (Decimal) int.Parse(this.FromValueList[this.FilterList.SelectedIndex].ToString());
+                    this.nudFrom.Value = int.Parse(this.FromValueList[this.FilterList.SelectedIndex].ToString());
                     // This is set after nudFrom. The nudFrom event has already written its entry,
                     // so the "to" entry is read before anything overwrites it.
-                    this.nudTo.Value = (Decimal) int.Parse(this.ToValueList[this.FilterList.SelectedIndex].ToString());
+                    this.nudTo.Value = int.Parse(this.ToValueList[this.FilterList.SelectedIndex].ToString());
                     // bool.Parse accepts "True" and "False" in any case. The empty placeholder
                     // throws. Changing Checked raises cbxInverted_CheckedChanged, which stores the
                     // same text back.
@@ -371,7 +371,7 @@ namespace DefaultFilters
             }
             catch (Exception ex)
             {
-                int num = (int) MessageBox.Show(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -383,9 +383,9 @@ namespace DefaultFilters
         private void FilterList_ItemCheck(object sender, ItemCheckEventArgs e)
         {
             if (e.NewValue == CheckState.Checked)
-                ((Interfaces.Filter) this.Filters[e.Index]).Enabled = true;
+                this.Filters[e.Index].Enabled = true;
             else
-                ((Interfaces.Filter) this.Filters[e.Index]).Enabled = false;
+                this.Filters[e.Index].Enabled = false;
         }
 
         /// <summary>
@@ -400,7 +400,7 @@ namespace DefaultFilters
                 // The case labels must stay identical to those in Load. A filter name handled
                 // there but not here would be shown and edited but never stored. Names with no
                 // case at all are skipped.
-                switch (((Interfaces.Filter) this.Filters[index]).Name)
+                switch (this.Filters[index].Name)
                 {
                     case "Divisors Sum Check":
                         // The checked state is read from the list, not from filter.Enabled. The
