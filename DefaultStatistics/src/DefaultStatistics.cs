@@ -1864,15 +1864,14 @@ namespace DefaultStatistics
                     else
                     {
                         // The range is read back from the column name made in Load ("low-high"),
-                        // so that name format and this parsing must stay in step. Despite the
-                        // variable names, the first part is the lower bound.
+                        // so that name format and this parsing must stay in step.
                         string[] numbers =  item.Name.Split('-');
-                        int maxrange = int.Parse(numbers[0]);
-                        int minrange = int.Parse(numbers[1]);
+                        int minrange = int.Parse(numbers[0]);
+                        int maxrange = int.Parse(numbers[1]);
                         int value = 0;
                         foreach(Ball ball in pick.Machines[0].Balls)
                         {
-                            if(ball.Value >= maxrange && ball.Value <= minrange)
+                            if(ball.Value >= minrange && ball.Value <= maxrange)
                                 value++;                        
                         }
                         item.Value = value.ToString();
