@@ -1058,21 +1058,21 @@ namespace DefaultStatistics
                 Pick prior = Workspace.FetchPick(priorindex.ToString());
                 if (prior != null)
                 {
-                    BallCollection divisors = new BallCollection();
+                    BallCollection roots = new BallCollection();
                     foreach (Ball ball in prior.Machines[0].Balls)
                     {
-                        int divisor = this.SumofDigits(ball.Value);
-                        if (!divisors.Contains(divisor))
-                            divisors.Add(divisor);
+                        int root = this.SumofDigits(ball.Value);
+                        if (!roots.Contains(root))
+                            roots.Add(root);
                     }
 
                     int match = 0;
                     foreach (Ball ball in pick.Machines[0].Balls)
                     {
-                        int divisor = this.SumofDigits(ball.Value);
-                        if (divisors.Contains(divisor))
+                        int root = this.SumofDigits(ball.Value);
+                        if (roots.Contains(root))
                         {
-                            divisors.Remove(divisor.ToString());
+                            roots.Remove(root.ToString());
                             match++;
                         }
                     }
