@@ -1977,11 +1977,11 @@ namespace DefaultStatistics
                 foreach (Int32[] combination in combinations)
                 {
 
-                    BallCollection pairs = new BallCollection();
+                    BallCollection triple = new BallCollection();
                     for (int x = 0; x < combination.Length; x++)
                     {
                         int value = (int)combination.GetValue(x);
-                        pairs.Add(value);
+                        triple.Add(value);
                     }
 
                     int counter = 0;
@@ -1989,7 +1989,7 @@ namespace DefaultStatistics
                     foreach (Pick pick in DrawCutoff)
                     {
                         int cnt = 0;
-                        foreach (Ball bal in pairs)
+                        foreach (Ball bal in triple)
                         {
                             if (pick.Machines[0].Balls.Contains(bal.Value))
                                 cnt++;
@@ -2010,8 +2010,8 @@ namespace DefaultStatistics
                     // last matching drawing in PickCutoff order.
                     if (counter > 1 )
                     {
-                        Triples.Add(pairs.ToString(), counter.ToString());
-                        TriplesLastDrawn.Add(pairs.ToString(), date);
+                        Triples.Add(triple.ToString(), counter.ToString());
+                        TriplesLastDrawn.Add(triple.ToString(), date);
                     }
 
 
@@ -2072,11 +2072,11 @@ namespace DefaultStatistics
                 foreach (Int32[] combination in combinations)
                 {
                     
-                    BallCollection pairs = new BallCollection();
+                    BallCollection pair = new BallCollection();
                     for (int x = 0; x < combination.Length; x++)
                     {
                         int value = (int)combination.GetValue(x);                        
-                        pairs.Add(value);
+                        pair.Add(value);
                     }
 
                     int counter = 0;
@@ -2084,7 +2084,7 @@ namespace DefaultStatistics
                     foreach (Pick pick in DrawCutoff)
                     {
                         int cnt = 0;
-                        foreach (Ball bal in pairs)
+                        foreach (Ball bal in pair)
                         {
                             if (pick.Machines[0].Balls.Contains(bal.Value))
                                 cnt++;
@@ -2103,8 +2103,8 @@ namespace DefaultStatistics
 
                     if (counter > 1 )
                     {
-                        Pairs.Add(pairs.ToString(), counter.ToString());
-                        PairsLastDrawn.Add(pairs.ToString(), date);
+                        Pairs.Add(pair.ToString(), counter.ToString());
+                        PairsLastDrawn.Add(pair.ToString(), date);
                     }
 
 
