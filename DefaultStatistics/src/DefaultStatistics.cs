@@ -1130,14 +1130,14 @@ namespace DefaultStatistics
                 switch (GroupSummary.Position)
                 {
                     case 1:
-                        ListDictionary primegroup = new ListDictionary();                        
+                        ListDictionary priorgroup = new ListDictionary();                        
                         // Every label from "0 - Drawn" to "Drawn - 0" is seeded with zero so the
                         // indexer lookups below find an existing key.
                         for (int i = 0; i <= Workspace.SelectedGame.Machines[0].Drawn; i++)
                         {
                             int next = Workspace.SelectedGame.Machines[0].Drawn - i;
                             string range = i.ToString() + " - " + next.ToString();
-                            primegroup.Add(range, 0);
+                            priorgroup.Add(range, 0);
                             
                         }
                         int count = Workspace.SelectedGame.Machines[0].Drawn - groupcounter;
@@ -1149,12 +1149,12 @@ namespace DefaultStatistics
                             int total = int.Parse(this.PriorStat_Value(pick));
                             int cnt = Workspace.SelectedGame.Machines[0].Drawn - total;
                             string v = groupcounter.ToString() + " - " + cnt.ToString();
-                            primegroup[v] = int.Parse(primegroup[value].ToString()) + 1;
+                            priorgroup[v] = int.Parse(priorgroup[value].ToString()) + 1;
                         }
 
                         decimal exp1 = 0;
                         decimal ratio1 = 0;
-                        int t = int.Parse(primegroup[value].ToString());
+                        int t = int.Parse(priorgroup[value].ToString());
                         // The guard keeps both divisions from running on zero. A row with no
                         // matching drawings shows 0.00 expected and 0 % actual.
                         if (t != 0)
