@@ -1015,18 +1015,18 @@ namespace DefaultStatistics
                 Pick pick = DrawCutoff[HalvesThirds.Position];
                 // The third boundary uses integer division. For example, 49 gives 16, so the
                 // thirds are at most 16, 17 to 32, and above 32.
-                int maxball = Workspace.SelectedGame.Machines[0].MaxBallValue / 3;
-                double result = Math.Floor(double.Parse(maxball.ToString()));
-                maxball = int.Parse(result.ToString());
+                int third = Workspace.SelectedGame.Machines[0].MaxBallValue / 3;
+                double result = Math.Floor(double.Parse(third.ToString()));
+                third = int.Parse(result.ToString());
 
                 int low = 0;
                 int middle = 0;
                 int high = 0;
                 foreach (Ball ball in pick.Machines[0].Balls)
                 {
-                    if (ball.Value <= maxball)
+                    if (ball.Value <= third)
                         low++;
-                    else if (ball.Value > maxball && ball.Value <= decimal.Multiply(maxball,2))
+                    else if (ball.Value > third && ball.Value <= decimal.Multiply(third,2))
                         middle++;
                     else
                         high++;
