@@ -902,16 +902,16 @@ namespace DefaultStatistics
             BallCollection balls = pick.Machines[0].Balls;
             int count = 0;
             int largest = 0;
-            bool first = false;
+            bool previousSame = false;
 
             foreach (Ball ball in balls)
             {
                 if (Ball.OddEven(ball.Value) == parity)
                 {
-                    // first marks that the previous ball had the same parity. On the second ball
-                    // of a run, count jumps from 0 to 2. For example, 2 4 6 9 gives an even run of
-                    // 3; a lone ball of that parity gives 0.
-                    if (first)
+                    // previousSame marks that the previous ball had the same parity. On the second
+                    // ball of a run, count jumps from 0 to 2. For example, 2 4 6 9 gives an even run
+                    // of 3; a lone ball of that parity gives 0.
+                    if (previousSame)
                     {
                         if (count == 0)
                         {
@@ -921,12 +921,12 @@ namespace DefaultStatistics
                         if (largest < count)
                             largest = count;
                     }
-                    first = true;
+                    previousSame = true;
                 }
                 else
                 {
                     count = 0;
-                    first = false;
+                    previousSame = false;
                 }
             }
 
