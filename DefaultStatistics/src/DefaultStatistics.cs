@@ -2459,9 +2459,9 @@ namespace DefaultStatistics
             {
                 LuckyBalls = new BallCollection();
 
-                int even = 1;
-                int third = 1;
-                int seven = 1;
+                int everyThird = 1;
+                int everySeventh = 1;
+                int everyNinth = 1;
 
                 for (int i = 1; i <= Workspace.SelectedGame.Machines[0].MaxBallValue; i++)
                 {
@@ -2469,31 +2469,31 @@ namespace DefaultStatistics
                     // them, and the rest become lucky.
                     if (Ball.OddEven(i) == ParityType.Odd)
                     {
-                        if (even == 3)
+                        if (everyThird == 3)
                         {
-                            even = 1;
+                            everyThird = 1;
                         }
                         else
                         {
-                            if (third == 7)
+                            if (everySeventh == 7)
                             {
-                                third = 1;
+                                everySeventh = 1;
                             }
                             else
                             {
-                                if (seven == 9)
+                                if (everyNinth == 9)
                                 {
-                                    seven = 1;
+                                    everyNinth = 1;
                                 }
                                 else
                                 {
                                     LuckyBalls.Add(i);
-                                    seven++;
+                                    everyNinth++;
                                 }
 
-                                third++;
+                                everySeventh++;
                             }
-                            even++;
+                            everyThird++;
                         }
                     }
                 }
