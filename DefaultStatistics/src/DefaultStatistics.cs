@@ -45,7 +45,7 @@ namespace DefaultStatistics
         LotteryStatisticGroup Divisors;
         LotteryStatisticGroup FilterAnalysis;
 
-        DateTime dtDate = DateTime.Now;
+        DateTime EarliestOccurrence = DateTime.Now;
         NameValueCollection Pairs;
         NameValueCollection PairsLastDrawn;
         NameValueCollection Triples;
@@ -601,11 +601,11 @@ namespace DefaultStatistics
 
                 if (last != string.Empty)
                 {
-                    // dtDate moves back to the earliest "last occurrence" among all filters and is
-                    // shown on the summary row. It starts at the construction time and is not
-                    // reset when the table ends, so it carries into later reads.
-                    if (dtDate.Date > DateTime.Parse(last).Date)
-                        dtDate = DateTime.Parse(last);
+                    // EarliestOccurrence moves back to the earliest "last occurrence" among all
+                    // filters and is shown on the summary row. It starts at the construction time
+                    // and is not reset when the table ends, so it carries into later reads.
+                    if (EarliestOccurrence.Date > DateTime.Parse(last).Date)
+                        EarliestOccurrence = DateTime.Parse(last);
 
                     FilterAnalysis.Items[5].Value = last;
                 }
@@ -632,7 +632,7 @@ namespace DefaultStatistics
                 decimal percent = decimal.Divide(counter, Workspace.DrawingCutoff);
                 FilterAnalysis.Items[3].Value = counter.ToString();
                 FilterAnalysis.Items[4].Value = percent.ToString("P0");
-                FilterAnalysis.Items[5].Value = dtDate.ToShortDateString();
+                FilterAnalysis.Items[5].Value = EarliestOccurrence.ToShortDateString();
 
                 FilterAnalysis.Position += 1;
                 return true;
