@@ -30,8 +30,8 @@ namespace DefaultStatistics
         LotteryStatisticGroup Miscellaneous;
         LotteryStatisticGroup Ranges;
         LotteryStatisticGroup PairAnalysis;
-        LotteryStatisticGroup PositionalAnalysis;
         LotteryStatisticGroup PositionalFrequency;
+        LotteryStatisticGroup PositionalAnalysis;
         LotteryStatisticGroup SkipHit;
         LotteryStatisticGroup DigitalRoot;
         LotteryStatisticGroup RomanNumeral;
@@ -186,29 +186,29 @@ namespace DefaultStatistics
             HitSequence.OnReadItems += new LotteryStatisticGroup.BeginReadItems(HitSequence_OnReadItems);
             Statistics.Add(HitSequence);
 
-            PositionalAnalysis = new LotteryStatisticGroup("Positional Frequency");
-            PositionalAnalysis.GraphButton = false;
-            PositionalAnalysis.Items.Add(new LotteryStatisticItem("Number", ""));
-            for (int i = 1; i <= Workspace.SelectedGame.Machines[0].Drawn; i++)
-            {
-                PositionalAnalysis.Items.Add(new LotteryStatisticItem(Workspace.SelectedGame.Machines[0].Prefix + " " + i.ToString(), ""));
-            }
-            PositionalAnalysis.OnReadItems += new LotteryStatisticGroup.BeginReadItems(PositionalAnalysis_OnReadItems);
-            Statistics.Add(PositionalAnalysis);
-
-            PositionalFrequency = new LotteryStatisticGroup("Positional Analysis");
+            PositionalFrequency = new LotteryStatisticGroup("Positional Frequency");
             PositionalFrequency.GraphButton = false;
-            PositionalFrequency.Items.Add(new LotteryStatisticItem("Date", ""));
+            PositionalFrequency.Items.Add(new LotteryStatisticItem("Number", ""));
             for (int i = 1; i <= Workspace.SelectedGame.Machines[0].Drawn; i++)
             {
                 PositionalFrequency.Items.Add(new LotteryStatisticItem(Workspace.SelectedGame.Machines[0].Prefix + " " + i.ToString(), ""));
             }
-            PositionalFrequency.Items.Add(new LotteryStatisticItem("Frequency Sum", ""));
-            PositionalFrequency.Items.Add(new LotteryStatisticItem("Same Frequency", ""));
-            PositionalFrequency.Items.Add(new LotteryStatisticItem("Max Frequency", ""));
-            PositionalFrequency.Items.Add(new LotteryStatisticItem("Average Frequency", ""));
             PositionalFrequency.OnReadItems += new LotteryStatisticGroup.BeginReadItems(PositionalFrequency_OnReadItems);
             Statistics.Add(PositionalFrequency);
+
+            PositionalAnalysis = new LotteryStatisticGroup("Positional Analysis");
+            PositionalAnalysis.GraphButton = false;
+            PositionalAnalysis.Items.Add(new LotteryStatisticItem("Date", ""));
+            for (int i = 1; i <= Workspace.SelectedGame.Machines[0].Drawn; i++)
+            {
+                PositionalAnalysis.Items.Add(new LotteryStatisticItem(Workspace.SelectedGame.Machines[0].Prefix + " " + i.ToString(), ""));
+            }
+            PositionalAnalysis.Items.Add(new LotteryStatisticItem("Frequency Sum", ""));
+            PositionalAnalysis.Items.Add(new LotteryStatisticItem("Same Frequency", ""));
+            PositionalAnalysis.Items.Add(new LotteryStatisticItem("Max Frequency", ""));
+            PositionalAnalysis.Items.Add(new LotteryStatisticItem("Average Frequency", ""));
+            PositionalAnalysis.OnReadItems += new LotteryStatisticGroup.BeginReadItems(PositionalAnalysis_OnReadItems);
+            Statistics.Add(PositionalAnalysis);
 
             Ranges = new LotteryStatisticGroup("Ranges");
             Ranges.GraphButton = false;
@@ -717,15 +717,15 @@ namespace DefaultStatistics
             
         }
 
-        bool PositionalFrequency_OnReadItems()
+        bool PositionalAnalysis_OnReadItems()
         {
             if (DrawCutoff == null)
                 DrawCutoff = Workspace.PickCutoff(Workspace.DrawingCutoff);
 
-            if (PositionalFrequency.Position < DrawCutoff.Length)
+            if (PositionalAnalysis.Position < DrawCutoff.Length)
             {
-                Pick pick = DrawCutoff[PositionalFrequency.Position];
-                PositionalFrequency.Items[0].Value = this.ShortDateString(pick.Date);
+                Pick pick = DrawCutoff[PositionalAnalysis.Position];
+                PositionalAnalysis.Items[0].Value = this.ShortDateString(pick.Date);
                 ListDictionary master = new ListDictionary();
                 // Sorting changes the Pick objects returned by the workspace, so any later reader
                 // sees their balls in ascending order.
@@ -761,7 +761,7 @@ namespace DefaultStatistics
                     int value = Convert.ToInt32(master[pick.Machines[0].Balls[i].Value]);                               
                     sum += value;
                     
-                    PositionalFrequency.Items[i + 1].Value = value.ToString();
+                    PositionalAnalysis.Items[i + 1].Value = value.ToString();
                     if (!diff.Contains(value))
                         diff.Add(value, 0);
                     if (max < value)
@@ -776,17 +776,17 @@ namespace DefaultStatistics
 
                 // index ends at Drawn + 1, the first column after the per-position columns, which
                 // is "Frequency Sum".
-                PositionalFrequency.Items[index].Value = sum.ToString();
-                PositionalFrequency.Items[index + 1].Value = diff.Count.ToString();
-                PositionalFrequency.Items[index + 2].Value = max.ToString();
-                PositionalFrequency.Items[index + 3].Value = average.ToString();
+                PositionalAnalysis.Items[index].Value = sum.ToString();
+                PositionalAnalysis.Items[index + 1].Value = diff.Count.ToString();
+                PositionalAnalysis.Items[index + 2].Value = max.ToString();
+                PositionalAnalysis.Items[index + 3].Value = average.ToString();
                 
-                PositionalFrequency.Position += 1;
+                PositionalAnalysis.Position += 1;
                 return true;
             }
             else
             {
-                PositionalFrequency.Position = 0;
+                PositionalAnalysis.Position = 0;
                 DrawCutoff = null;
                 return false;
             }
@@ -1890,13 +1890,13 @@ namespace DefaultStatistics
             }
         }
 
-        bool PositionalAnalysis_OnReadItems()
+        bool PositionalFrequency_OnReadItems()
         {
             if (DrawCutoff == null)
                 DrawCutoff = Workspace.PickCutoff(Workspace.DrawingCutoff);
 
-            if (PositionalAnalysis.Position == 0)
-                PositionalAnalysis.Position = Workspace.SelectedGame.Machines[0].MinBallValue;
+            if (PositionalFrequency.Position == 0)
+                PositionalFrequency.Position = Workspace.SelectedGame.Machines[0].MinBallValue;
 
             // The counts are rebuilt for the current ball number on every call, with one entry per
             // position 1..Drawn.
@@ -1915,7 +1915,7 @@ namespace DefaultStatistics
 
                 foreach (Ball ball in pick.Machines[0].Balls)
                 {
-                    if (ball.Value == PositionalAnalysis.Position)
+                    if (ball.Value == PositionalFrequency.Position)
                     {
                         master[pos] = int.Parse(master[pos].ToString()) + 1;
                         // A number appears at most once per drawing, so the search stops at the
@@ -1927,15 +1927,15 @@ namespace DefaultStatistics
                 }
             }
 
-            if (PositionalAnalysis.Position <= Workspace.SelectedGame.Machines[0].MaxBallValue)
+            if (PositionalFrequency.Position <= Workspace.SelectedGame.Machines[0].MaxBallValue)
             {
-                PositionalAnalysis.Items[0].Value = string.Format("{0:D2}", PositionalAnalysis.Position);
+                PositionalFrequency.Items[0].Value = string.Format("{0:D2}", PositionalFrequency.Position);
                 for (int i = 1; i <= Workspace.SelectedGame.Machines[0].Drawn; i++)
                 {
-                    PositionalAnalysis.Items[i].Value = master[i].ToString();
+                    PositionalFrequency.Items[i].Value = master[i].ToString();
                 }
 
-                PositionalAnalysis.Position += 1;
+                PositionalFrequency.Position += 1;
                 return true;
             }
             else
@@ -1943,7 +1943,7 @@ namespace DefaultStatistics
                 // Unlike the other tables, the cursor is reset to MinBallValue rather than 0; the
                 // check above converts 0 anyway, so both values start the next read at the same
                 // number.
-                PositionalAnalysis.Position = Workspace.SelectedGame.Machines[0].MinBallValue;
+                PositionalFrequency.Position = Workspace.SelectedGame.Machines[0].MinBallValue;
                 DrawCutoff = null;
                 return false;
             }
