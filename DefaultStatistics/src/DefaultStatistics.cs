@@ -1690,13 +1690,11 @@ namespace DefaultStatistics
                 foreach (Ball ball in pick.Machines[0].Balls)
                 {
                     sum = sum + ball.Value;
-                    string numeral = this.NumberToRoman(ball.Value);
-                    RomanNumeral.Items[index].Value = numeral;
+                    RomanNumeral.Items[index].Value = this.NumberToRoman(ball.Value);
                     index++;
                 }
 
-                string value = this.NumberToRoman(sum);
-                RomanNumeral.Items[index].Value = value;
+                RomanNumeral.Items[index].Value = this.NumberToRoman(sum);
 
                 RomanNumeral.Position += 1;
                 return true;
@@ -2751,9 +2749,7 @@ namespace DefaultStatistics
             // AC value is the number of distinct pairwise differences minus (Drawn - 1). For
             // example, 1 2 3 4 5 6 has differences 1 to 5, giving 5 - 5 = 0, and 1 2 4 8 16 32
             // gives 15 - 5 = 10.
-            decimal result = decimal.Subtract(acvalue.Count, pick.Machines[0].Drawn - 1);
-
-            return result.ToString();
+            return decimal.Subtract(acvalue.Count, pick.Machines[0].Drawn - 1).ToString();
         }
 
         private string PriorStat_Value(Pick pick)
@@ -2776,8 +2772,7 @@ namespace DefaultStatistics
 
         private string SumStat_Value(Pick pick)
         {            
-            BallCollection balls = pick.Machines[0].Balls;
-            return balls.Sum().ToString();
+            return pick.Machines[0].Balls.Sum().ToString();
         }
 
         private string CalendarStat_Value(Pick pick)
