@@ -515,7 +515,7 @@ namespace DefaultStatistics
             }
         }
 
-        string DigitSequential_Value(LotteryManager.Interfaces.Pick pick)
+        string DigitSequential_Value(Pick pick)
         {
             Pick previous = Workspace.FetchPick(pick.Index - 1);
             ListDictionary seq = new ListDictionary();
@@ -1971,7 +1971,7 @@ namespace DefaultStatistics
                     i++;
                 }
 
-                Combinatorial.Combinations combinations = new Combinations(inputList, choose);
+                Combinations combinations = new Combinations(inputList, choose);
                 foreach (Int32[] combination in combinations)
                 {
 
@@ -2066,7 +2066,7 @@ namespace DefaultStatistics
                     i++;
                 }
 
-                Combinatorial.Combinations combinations = new Combinations(inputList, choose);
+                Combinations combinations = new Combinations(inputList, choose);
                 foreach (Int32[] combination in combinations)
                 {
                     
