@@ -22,7 +22,7 @@ namespace DefaultWheels
 			m_Wheels = new LotteryWheels();
 		}
 
-		#region IWheelsPlugin Members
+		#region IWheelPlugin Members
 		// Implements the Wheels property of the IWheelPlugin interface
 		public LotteryManager.Interfaces.LotteryWheels Wheels
 		{
