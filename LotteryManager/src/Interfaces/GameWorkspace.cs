@@ -614,8 +614,7 @@ namespace Interfaces
 
             if (row.Length > 0)
             {
-                Pick drawing = new Pick(SelectedGame, row[0]);
-                return drawing;
+                return new Pick(SelectedGame, row[0]);
             }
 
             return null;
@@ -654,8 +653,7 @@ namespace Interfaces
                 PickId = Drawings.Rows.Count - start;
             }
 
-            Pick SomePick = FetchPick(PickId);
-            return SomePick;
+            return FetchPick(PickId);
         }
 
         /// <summary>
@@ -678,8 +676,7 @@ namespace Interfaces
                 PickId = Drawings.Rows.Count - 1;
             }
 
-            Pick SomePick = FetchPick(PickId);
-            return SomePick;
+            return FetchPick(PickId);
         }
 
         /// <summary>
@@ -698,8 +695,7 @@ namespace Interfaces
 
             if (row.Length > 0)
             {
-                Pick drawing = new Pick(SelectedGame, row[0]);
-                return drawing;
+                return new Pick(SelectedGame, row[0]);
             }
 
             return null;
