@@ -54,10 +54,7 @@ namespace Interfaces
 
                // When the matches part has neither ',' nor '-', the prize is still added, with an
                // empty match list, and PrizeWon can never pay it.
-               string _amount = o[0];
-               LotteryPrize _prize = new LotteryPrize(_amount, matches);
-
-               List.Add(_prize);
+               List.Add(new LotteryPrize(o[0], matches));
            }
         }
 
