@@ -21,40 +21,40 @@ namespace Interfaces
         /// </summary>
         public void Parse(string prizes)
         {
-           string[] prs = prizes.Split('|');
+           string[] entries = prizes.Split('|');
 
-           foreach (string p in prs)
+           foreach (string entry in entries)
            {
-               string[] o = p.Split(';');
+               string[] fields = entry.Split(';');
                LotteryMatches matches = new LotteryMatches();
 
-               // An entry without ';' makes o[1] throw IndexOutOfRangeException, and a non-numeric
+               // An entry without ';' makes fields[1] throw IndexOutOfRangeException, and a non-numeric
                // part makes int.Parse throw FormatException. Because entries are appended as they
                // are parsed, the entries before the failure stay in the list.
-               if (o[1].Contains(","))
+               if (fields[1].Contains(","))
                {
-                   string[] _iprizes = o[1].Split(',');
+                   string[] pairs = fields[1].Split(',');
 
-                   foreach (string _p in _iprizes)
+                   foreach (string pair in pairs)
                    {
-                       string[] _o = _p.Split('-');
+                       string[] sides = pair.Split('-');
 
                        // The left side of '-' is the machine and the right side is the match
                        // count, matching the LotteryMatch(number, index) constructor.
-                       matches.Add(new LotteryMatch(int.Parse(_o[1]), int.Parse(_o[0])));
+                       matches.Add(new LotteryMatch(int.Parse(sides[1]), int.Parse(sides[0])));
                    }
                }
 
-               else if (o[1].Contains("-"))
+               else if (fields[1].Contains("-"))
                {
-                   string[] _o = o[1].Split('-');
+                   string[] sides = fields[1].Split('-');
 
-                   matches.Add(new LotteryMatch(int.Parse(_o[1]), int.Parse(_o[0])));
+                   matches.Add(new LotteryMatch(int.Parse(sides[1]), int.Parse(sides[0])));
                }
 
                // When the matches part has neither ',' nor '-', the prize is still added, with an
                // empty match list, and PrizeWon can never pay it.
-               List.Add(new LotteryPrize(o[0], matches));
+               List.Add(new LotteryPrize(fields[0], matches));
            }
         }
 
