@@ -113,9 +113,7 @@ namespace Interfaces
 
         public string NextDrawDate()
         {
-            DateTime time;
-            time = new DateTime();
-            time = DateTime.Now;
+            DateTime time = DateTime.Now;
 
 
             // Computes a date from the current day of the week, and on Tuesday and Friday also the
