@@ -757,17 +757,17 @@ namespace Interfaces
             string state = (string)row[0]["State"];
             string country = (string)row[0]["Country"];
 
-            Game SomeGame = new Game(name, country, state);
-            SomeGame.Index = (int)row[0]["ID"];
-            SomeGame.Machines = (BallMachines)row[0]["Machines"];
-            SomeGame.Prizes = (LotteryPrizes)row[0]["Prizes"];
+            Game game = new Game(name, country, state);
+            game.Index = (int)row[0]["ID"];
+            game.Machines = (BallMachines)row[0]["Machines"];
+            game.Prizes = (LotteryPrizes)row[0]["Prizes"];
 
             // SelectedGame must be assigned before Workspace, because the Workspace setter reads
             // SelectedGame.Machines to build the columns. Setting Workspace also replaces
             // Drawings, Picks and Winnings with empty tables, so earlier data is dropped.
-            SelectedGame = SomeGame;
+            SelectedGame = game;
 
-            SomeGame.Workspace = this;
+            game.Workspace = this;
 
             return true;
             }
