@@ -811,10 +811,10 @@ namespace LotteryManager
             // 
             // 
             this.StatsPage.OverrideFocus.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeNavigatorAndPanels();
+            this.InitializeStatisticsNewsAndChatPanels();
+            this.InitializeRibbonTabs();
+            this.InitializeGamesTabAndForm();
         }
 
         #endregion
@@ -825,7 +825,7 @@ namespace LotteryManager
 {
     public partial class Form1 : ComponentFactory.Krypton.Toolkit.KryptonForm
     {
-		private void InitializeComponentPart2()
+		private void InitializeNavigatorAndPanels()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             StatsPage.OverrideFocus.RibbonTab.TabDraw.BackColor2 = System.Drawing.Color.Empty;
@@ -1459,7 +1459,7 @@ namespace LotteryManager
 {
     public partial class Form1 : ComponentFactory.Krypton.Toolkit.KryptonForm
     {
-        private void InitializeComponentPart4()
+        private void InitializeRibbonTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.kryptonRibbon1.StateCommon.RibbonQATMinibarActive.BackColor1 = global::System.Drawing.Color.Empty;
@@ -1947,7 +1947,7 @@ namespace LotteryManager
 {
     partial class Form1
     {
-        private void InitializeComponentPart5()
+        private void InitializeGamesTabAndForm()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.kryptonRibbonGroupTriple7.Items.AddRange(new ComponentFactory.Krypton.Ribbon.KryptonRibbonGroupItem[] {

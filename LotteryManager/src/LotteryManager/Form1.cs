@@ -214,7 +214,7 @@ namespace LotteryManager {
         /// <summary>
         /// Sets layout and styles; images and chart state load from Form1's resources.
         /// </summary>
-        private void InitializeComponentPart3() {
+        private void InitializeStatisticsNewsAndChatPanels() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.kryptonPage1.OverrideFocus.RibbonTab.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.Inherit;
             this.kryptonPage1.OverrideFocus.RibbonTab.TabDraw.BackColor1 = System.Drawing.Color.Empty;
