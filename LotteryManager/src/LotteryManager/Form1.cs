@@ -817,16 +817,16 @@ namespace LotteryManager
             {
                 if (p.Type == global::Interfaces.PluginType.Chat)
                 {
-                    global::Interfaces.IChatPlugin IChat = (global::Interfaces.IChatPlugin)p.PluginInterface;
+                    global::Interfaces.IChatPlugin chatPlugin = (global::Interfaces.IChatPlugin)p.PluginInterface;
 
-                    if (IChat.ChatChannels.Count == 0)
+                    if (chatPlugin.ChatChannels.Count == 0)
                     {
-                        IChat.Initialize();
+                        chatPlugin.Initialize();
                     }
 
-                    foreach (global::Interfaces.LotteryChatChannel lcc in IChat.ChatChannels)
+                    foreach (global::Interfaces.LotteryChatChannel channel in chatPlugin.ChatChannels)
                     {
-                        Workspace.ChatChannels.Add(lcc);
+                        Workspace.ChatChannels.Add(channel);
                     }
                 }
             }
@@ -836,9 +836,9 @@ namespace LotteryManager
             // Workspace.ChatChannels[i].
             ChatList.Items.Clear();
 
-            foreach (global::Interfaces.LotteryChatChannel lcc in Workspace.ChatChannels)
+            foreach (global::Interfaces.LotteryChatChannel channel in Workspace.ChatChannels)
             {
-                ChatList.Items.Add(lcc.Name);
+                ChatList.Items.Add(channel.Name);
             }
 
 
@@ -1221,18 +1221,18 @@ namespace LotteryManager
                     // "Users: 12(User limit 0)".
                     ChatUserList.Items.Clear();
 
-                    Meebey.SmartIrc4net.Channel c = chatclient.GetChannel(e.Channel);
+                    Meebey.SmartIrc4net.Channel channel = chatclient.GetChannel(e.Channel);
 
 
-                    foreach (DictionaryEntry dt in c.Users)
+                    foreach (DictionaryEntry entry in channel.Users)
                     {
-                        ChannelUser user = (ChannelUser)dt.Value;
+                        ChannelUser user = (ChannelUser)entry.Value;
                         ChatUserList.Items.Add(user.Nick);
                     }
 
-                    string limit = "(User limit " + c.UserLimit.ToString() + ")";
+                    string limit = "(User limit " + channel.UserLimit.ToString() + ")";
 
-                    ChatUserListGroup.ValuesSecondary.Heading = "Users: " + c.Users.Count.ToString() + limit;
+                    ChatUserListGroup.ValuesSecondary.Heading = "Users: " + channel.Users.Count.ToString() + limit;
                 }
             }
         }
@@ -1386,19 +1386,19 @@ namespace LotteryManager
                     // Same rebuild as on part: the list and count come from the synced channel
                     // after the new user is added.
                     ChatUserList.Items.Clear();
-                    Meebey.SmartIrc4net.Channel c = chatclient.GetChannel(e.Channel);
+                    Meebey.SmartIrc4net.Channel channel = chatclient.GetChannel(e.Channel);
 
 
-                    foreach (DictionaryEntry dt in c.Users)
+                    foreach (DictionaryEntry entry in channel.Users)
                     {
-                        ChannelUser user = (ChannelUser)dt.Value;
+                        ChannelUser user = (ChannelUser)entry.Value;
 
                         ChatUserList.Items.Add(user.Nick);
                     }
 
-                    string limit = "(User limit " + c.UserLimit.ToString() + ")";
+                    string limit = "(User limit " + channel.UserLimit.ToString() + ")";
 
-                    ChatUserListGroup.ValuesSecondary.Heading = "Users: " + c.Users.Count.ToString() + limit;
+                    ChatUserListGroup.ValuesSecondary.Heading = "Users: " + channel.Users.Count.ToString() + limit;
                 }
             }
 
