@@ -296,8 +296,7 @@ namespace LotteryManager
 				{
 					if (sLine.Contains(";"))
 					{
-						String line = sLine;
-						String[] data = line.Split(';');
+						String[] data = sLine.Split(';');
 
 						// Get the date value..
 						String cDate = data[0];
