@@ -56,7 +56,7 @@ namespace LotteryManager
                     // picks survive switching between machines.
                     LotteryDrawBalls.Balls = Machines[cboMachines.SelectedIndex].Balls;
                     LotteryDrawBalls.MaxColumnsPerRow = 9;                             
-                    LotteryDrawBalls.MaxNumbers = (int)Workspace.SelectedGame.Machines[cboMachines.SelectedIndex].MaxBallValue;
+                    LotteryDrawBalls.MaxNumbers = Workspace.SelectedGame.Machines[cboMachines.SelectedIndex].MaxBallValue;
                     LotteryDrawBalls.NumberAdded += new LotteryDraw.OnPick(LotteryDrawBalls_PickPressed);
                     LotteryDrawBalls.NumberRemoved += new LotteryDraw.OnPick(LotteryDrawBalls_NumberRemoved);
                     // Nine is only a starting cap; a chosen wheel replaces it with that wheel's
@@ -133,7 +133,7 @@ namespace LotteryManager
                         string abc = @"ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz";
                         for (int i = 0; i < Machines[cboMachines.SelectedIndex].Balls.Count; i++)
                         {
-                            map.Add(abc[i], (int)Machines[cboMachines.SelectedIndex].Balls[i].Value);
+                            map.Add(abc[i], Machines[cboMachines.SelectedIndex].Balls[i].Value);
                         }
 
                         // One progress step is taken per combination, so the bar fills exactly
