@@ -92,11 +92,11 @@ namespace LotteryManager
             // loop would skip tiles.
             for (int idx = Controls.Count - 1; idx >= 0; idx--)
             {
-                Control o = Controls[idx];
+                Control control = Controls[idx];
                 // Exact type match, so only plain PictureBox tiles are removed.
-                if (o.GetType() == typeof(PictureBox))
+                if (control.GetType() == typeof(PictureBox))
                 {
-                    o.Dispose();
+                    control.Dispose();
                 }
             }
         }
@@ -104,7 +104,7 @@ namespace LotteryManager
         private void DrawPictures()
         {
             int currcol = 0;
-            int right = 3;
+            int left = 3;
             int top = 3;
             
             for (int i = 1; i <= MaxNumbers; i++)
@@ -117,8 +117,8 @@ namespace LotteryManager
                 
                 // Tiles are 25 by 22 with 3 pixel gaps: with 9 columns, tile 10 starts row two at
                 // left 3, top 28.
-                Point loc = new Point(right, top);
-                right += p.Width + 3;
+                Point loc = new Point(left, top);
+                left += p.Width + 3;
                 p.Location = loc;
            
                 p.Click += new EventHandler(pictureBox_Click);
@@ -140,7 +140,7 @@ namespace LotteryManager
                 currcol++;
                 if (currcol == MaxColumnsPerRow)
                 {
-                    right = 3;
+                    left = 3;
                     top = top + p.Height + 3;
                     currcol = 0;
                 }
