@@ -122,14 +122,14 @@ namespace LotteryManager
 			
 			// Each channel is padded to two hex digits. For example, R=10 gives "0A", so
 			// (10,255,0) becomes "#0AFF00".
-			if(((byte)c.R).ToString("X").Length == 1)
+			if(c.R.ToString("X").Length == 1)
 				ret += "0";
 			ret += c.R.ToString("X");
 
-			if(((byte)c.G).ToString("X").Length == 1)
+			if(c.G.ToString("X").Length == 1)
 				ret += "0";
 			ret += c.G.ToString("X");
-			if(((byte)c.B).ToString("X").Length == 1)
+			if(c.B.ToString("X").Length == 1)
 				ret += "0";
 			ret += c.B.ToString("X");
 
