@@ -525,8 +525,8 @@ namespace DefaultStatistics
             {
                 // Each ball of the previous drawing adds its two neighbours, value minus 1 and
                 // value plus 1. The result counts balls of this drawing that land on one of them.
-                int subtract = int.Parse(decimal.Subtract(ball.Value, 1).ToString());
-                int add = int.Parse(decimal.Add(ball.Value, 1).ToString());
+                int subtract = ball.Value - 1;
+                int add = ball.Value + 1;
                 if (!seq.Contains(subtract))
                     seq.Add(subtract, 0);
                 if (!seq.Contains(add))
@@ -577,7 +577,7 @@ namespace DefaultStatistics
                         if (!Workspace.Filters.Enabled[FilterAnalysis.Position].Inverted)
                         {
                             count++;
-                            FilterCheck[pos] = int.Parse(FilterCheck[pos].ToString()) + 1;
+                            FilterCheck[pos] = (int)FilterCheck[pos] + 1;
                             last = pick.Date.ToShortDateString();
                         }
                     }
@@ -586,7 +586,7 @@ namespace DefaultStatistics
                         if (Workspace.Filters.Enabled[FilterAnalysis.Position].Inverted)
                         {
                             count++;
-                            FilterCheck[pos] = int.Parse(FilterCheck[pos].ToString()) + 1;
+                            FilterCheck[pos] = (int)FilterCheck[pos] + 1;
                             last = pick.Date.ToShortDateString();
                         }
                     }
@@ -625,7 +625,7 @@ namespace DefaultStatistics
                 int counter = 0;
                 foreach (DictionaryEntry filter in FilterCheck)
                 {
-                    int check = int.Parse(filter.Value.ToString());
+                    int check = (int)filter.Value;
                     if (check == Workspace.Filters.Enabled.Count)
                         counter++;
                 }
@@ -743,7 +743,7 @@ namespace DefaultStatistics
                         // must have no more balls than each compared drawing, or Balls[pos] goes
                         // out of range.
                         if (ball.Value == workpick.Machines[0].Balls[pos].Value)
-                            master[ball.Value] = int.Parse(master[ball.Value].ToString()) + 1;
+                            master[ball.Value] = (int)master[ball.Value] + 1;
 
                         pos++;
                     }
@@ -1016,8 +1016,6 @@ namespace DefaultStatistics
                 // The third boundary uses integer division. For example, 49 gives 16, so the
                 // thirds are at most 16, 17 to 32, and above 32.
                 int third = Workspace.SelectedGame.Machines[0].MaxBallValue / 3;
-                double result = Math.Floor(double.Parse(third.ToString()));
-                third = int.Parse(result.ToString());
 
                 int low = 0;
                 int middle = 0;
@@ -1026,7 +1024,7 @@ namespace DefaultStatistics
                 {
                     if (ball.Value <= third)
                         low++;
-                    else if (ball.Value > third && ball.Value <= decimal.Multiply(third,2))
+                    else if (ball.Value > third && ball.Value <= third * 2)
                         middle++;
                     else
                         high++;
@@ -1100,7 +1098,7 @@ namespace DefaultStatistics
                 foreach (Ball ball in pick.Machines[0].Balls)
                 {
                     // The remainder is always 0, 1 or 2, which is the "012 type" of each ball.
-                    decimal remainder = decimal.Remainder(ball.Value, 3);
+                    int remainder = ball.Value % 3;
                     MiscSummary.Items[index].Value = remainder.ToString();
                     index++;
                 }
@@ -1149,12 +1147,12 @@ namespace DefaultStatistics
                             int total = int.Parse(this.PriorStat_Value(pick));
                             int cnt = Workspace.SelectedGame.Machines[0].Drawn - total;
                             string v = groupcounter.ToString() + " - " + cnt.ToString();
-                            priorgroup[v] = int.Parse(priorgroup[value].ToString()) + 1;
+                            priorgroup[v] = (int)priorgroup[value] + 1;
                         }
 
                         decimal exp1 = 0;
                         decimal ratio1 = 0;
-                        int t = int.Parse(priorgroup[value].ToString());
+                        int t = (int)priorgroup[value];
                         // The guard keeps both divisions from running on zero. A row with no
                         // matching drawings shows 0.00 expected and 0 % actual.
                         if (t != 0)
@@ -1187,12 +1185,12 @@ namespace DefaultStatistics
                             int total = int.Parse(this.PrimeStat_Value(pick));
                             int cnt = Workspace.SelectedGame.Machines[0].Drawn - total;
                             string v = groupcounter.ToString() + " - " + cnt.ToString();
-                            prime[v] = int.Parse(prime[value1].ToString()) + 1;
+                            prime[v] = (int)prime[value1] + 1;
                         }
 
                         decimal exp = 0;
                         decimal ratio = 0;
-                        int t1 = int.Parse(prime[value1].ToString());
+                        int t1 = (int)prime[value1];
                         if (t1 != 0)
                         {
                             exp = decimal.Divide(Workspace.DrawingCutoff, t1);
@@ -1221,12 +1219,12 @@ namespace DefaultStatistics
                             int total = int.Parse(this.LuckyStat_Value(pick));
                             int cnt = Workspace.SelectedGame.Machines[0].Drawn - total;
                             string v = groupcounter.ToString() + " - " + cnt.ToString();
-                            lucky[v] = int.Parse(lucky[value2].ToString()) + 1;
+                            lucky[v] = (int)lucky[value2] + 1;
                         }
 
                         decimal exp2 = 0;
                         decimal ratio2 = 0;
-                        int t2 = int.Parse(lucky[value2].ToString());
+                        int t2 = (int)lucky[value2];
                         if (t2 != 0)
                         {
                             exp2 = decimal.Divide(Workspace.DrawingCutoff, t2);
@@ -1255,12 +1253,12 @@ namespace DefaultStatistics
                             int total = int.Parse(this.ConsecutiveStat_Value(pick));
                             int cnt = Workspace.SelectedGame.Machines[0].Drawn - total;
                             string v = groupcounter.ToString() + " - " + cnt.ToString();
-                            consecutive[v] = int.Parse(consecutive[value3].ToString()) + 1;
+                            consecutive[v] = (int)consecutive[value3] + 1;
                         }
 
                         decimal exp3 = 0;
                         decimal ratio3 = 0;
-                        int t3 = int.Parse(consecutive[value3].ToString());
+                        int t3 = (int)consecutive[value3];
                         if (t3 != 0)
                         {
                             exp3 = decimal.Divide(Workspace.DrawingCutoff, t3);
@@ -1289,12 +1287,12 @@ namespace DefaultStatistics
                             int total = int.Parse(this.CalendarStat_Value(pick));
                             int cnt = Workspace.SelectedGame.Machines[0].Drawn - total;
                             string v = groupcounter.ToString() + " - " + cnt.ToString();
-                            calendar[v] = int.Parse(calendar[value4].ToString()) + 1;
+                            calendar[v] = (int)calendar[value4] + 1;
                         }
 
                         decimal exp4 = 0;
                         decimal ratio4 = 0;
-                        int t4 = int.Parse(calendar[value4].ToString());
+                        int t4 = (int)calendar[value4];
                         if (t4 != 0)
                         {
                             exp4 = decimal.Divide(Workspace.DrawingCutoff, t4);
@@ -1323,12 +1321,12 @@ namespace DefaultStatistics
                             int total = int.Parse(this.FirstDigitStat_Value(pick));
                             int cnt = Workspace.SelectedGame.Machines[0].Drawn - total;
                             string v = groupcounter.ToString() + " - " + cnt.ToString();
-                            first[v] = int.Parse(first[value5].ToString()) + 1;
+                            first[v] = (int)first[value5] + 1;
                         }
 
                         decimal exp5 = 0;
                         decimal ratio5 = 0;
-                        int t5 = int.Parse(first[value5].ToString());
+                        int t5 = (int)first[value5];
                         if (t5 != 0)
                         {
                             exp5 = decimal.Divide(Workspace.DrawingCutoff, t5);
@@ -1358,12 +1356,12 @@ namespace DefaultStatistics
                             int total = int.Parse(this.LastDigitStat_Value(pick));
                             int cnt = Workspace.SelectedGame.Machines[0].Drawn - total;
                             string v = groupcounter.ToString() + " - " + cnt.ToString();
-                            last[v] = int.Parse(last[value6].ToString()) + 1;
+                            last[v] = (int)last[value6] + 1;
                         }
 
                         decimal exp6 = 0;
                         decimal ratio6 = 0;
-                        int t6 = int.Parse(last[value6].ToString());
+                        int t6 = (int)last[value6];
                         if (t6 != 0)
                         {
                             exp6 = decimal.Divide(Workspace.DrawingCutoff, t6);
@@ -1392,12 +1390,12 @@ namespace DefaultStatistics
                             int total = int.Parse(this.MultipleStat_Value(pick));
                             int cnt = Workspace.SelectedGame.Machines[0].Drawn - total;
                             string v = groupcounter.ToString() + " - " + cnt.ToString();
-                            multiples[v] = int.Parse(multiples[value7].ToString()) + 1;
+                            multiples[v] = (int)multiples[value7] + 1;
                         }
 
                         decimal exp7 = 0;
                         decimal ratio7 = 0;
-                        int t7 = int.Parse(multiples[value7].ToString());
+                        int t7 = (int)multiples[value7];
                         if (t7 != 0)
                         {
                             exp7 = decimal.Divide(Workspace.DrawingCutoff, t7);
@@ -1426,12 +1424,12 @@ namespace DefaultStatistics
                             int total = int.Parse(this.OddStat_Value(pick));
                             int cnt = Workspace.SelectedGame.Machines[0].Drawn - total;
                             string v = groupcounter.ToString() + " - " + cnt.ToString();
-                            oddeven[v] = int.Parse(oddeven[value8].ToString()) + 1;
+                            oddeven[v] = (int)oddeven[value8] + 1;
                         }
 
                         decimal exp8 = 0;
                         decimal ratio8 = 0;
-                        int t8 = int.Parse(oddeven[value8].ToString());
+                        int t8 = (int)oddeven[value8];
                         if (t8 != 0)
                         {
                             exp8 = decimal.Divide(Workspace.DrawingCutoff, t8);
@@ -1460,12 +1458,12 @@ namespace DefaultStatistics
                             int total = int.Parse(this.HotStat_Value(pick));
                             int cnt = Workspace.SelectedGame.Machines[0].Drawn - total;
                             string v = groupcounter.ToString() + " - " + cnt.ToString();
-                            hotcold[v] = int.Parse(hotcold[value9].ToString()) + 1;
+                            hotcold[v] = (int)hotcold[value9] + 1;
                         }
 
                         decimal exp9 = 0;
                         decimal ratio9 = 0;
-                        int t9 = int.Parse(hotcold[value9].ToString());
+                        int t9 = (int)hotcold[value9];
                         if (t9 != 0)
                         {
                             exp9 = decimal.Divide(Workspace.DrawingCutoff, t9);
@@ -1494,12 +1492,12 @@ namespace DefaultStatistics
                             int total = int.Parse(this.LowStat_Value(pick));
                             int cnt = Workspace.SelectedGame.Machines[0].Drawn - total;
                             string v = groupcounter.ToString() + " - " + cnt.ToString();
-                            lowhigh[v] = int.Parse(lowhigh[value10].ToString()) + 1;
+                            lowhigh[v] = (int)lowhigh[value10] + 1;
                         }
 
                         decimal exp10 = 0;
                         decimal ratio10 = 0;
-                        int t10 = int.Parse(lowhigh[value10].ToString());
+                        int t10 = (int)lowhigh[value10];
                         if (t10 != 0)
                         {
                             exp10 = decimal.Divide(Workspace.DrawingCutoff, t10);
@@ -1811,7 +1809,7 @@ namespace DefaultStatistics
                         // Buckets stop at 24 to match the 25 columns 00 to 24; hits after more
                         // than 24 misses are not counted anywhere.
                         if(counter <= 24)
-                            skipnhit[counter] = int.Parse(skipnhit[counter].ToString()) + 1;                        
+                            skipnhit[counter] = (int)skipnhit[counter] + 1;                        
                         counter = 0;
                     }
                     else
@@ -1915,7 +1913,7 @@ namespace DefaultStatistics
                 {
                     if (ball.Value == PositionalFrequency.Position)
                     {
-                        master[pos] = int.Parse(master[pos].ToString()) + 1;
+                        master[pos] = (int)master[pos] + 1;
                         // A number appears at most once per drawing, so the search stops at the
                         // first match.
                         break;
@@ -2150,7 +2148,7 @@ namespace DefaultStatistics
                 }
                 else
                 {
-                    count[ColdNumbers.Position] = int.Parse(count[ColdNumbers.Position].ToString()) + 1;
+                    count[ColdNumbers.Position] = (int)count[ColdNumbers.Position] + 1;
                 }
             }
 
@@ -2191,7 +2189,7 @@ namespace DefaultStatistics
             {
                 if (pick.Machines[0].Balls.Contains(HotNumbers.Position))
                 {
-                    count[HotNumbers.Position] = int.Parse(count[HotNumbers.Position].ToString()) + 1;
+                    count[HotNumbers.Position] = (int)count[HotNumbers.Position] + 1;
                     last[HotNumbers.Position] = pick.Date.ToShortDateString();
                 }
             }
@@ -2288,7 +2286,7 @@ namespace DefaultStatistics
             {
                 if (pick.Machines[0].Balls.Contains(NumberFrequency.Position))
                 {
-                    count[NumberFrequency.Position] = int.Parse(count[NumberFrequency.Position].ToString()) + 1;
+                    count[NumberFrequency.Position] = (int)count[NumberFrequency.Position] + 1;
                     last[NumberFrequency.Position] = pick.Date.ToShortDateString();
                 }
             }
@@ -2393,8 +2391,6 @@ namespace DefaultStatistics
             // The half boundary uses integer division. For example, 49 gives 24, so low is at most
             // 24 and high is 25 and up.
             int half = Workspace.SelectedGame.Machines[0].MaxBallValue / 2;
-            double result = Math.Floor(double.Parse(half.ToString()));
-            half = int.Parse(result.ToString());
             int low = 0;
             foreach (Ball ball in pick.Machines[0].Balls)
             {
@@ -2408,8 +2404,6 @@ namespace DefaultStatistics
         private string HighStat_Value(Pick pick)
         {
             int half = Workspace.SelectedGame.Machines[0].MaxBallValue / 2;
-            double result = Math.Floor(double.Parse(half.ToString()));
-            half = int.Parse(result.ToString());
 
             int high = 0;
             foreach (Ball ball in pick.Machines[0].Balls)
@@ -2607,7 +2601,7 @@ namespace DefaultStatistics
                     if (cold.Machines[0].Balls.Contains(i))                    
                         dictionary[i] = 0;                    
                     else                    
-                        dictionary[i] = int.Parse(dictionary[i].ToString()) + 1;                    
+                        dictionary[i] = (int)dictionary[i] + 1;                    
                 }
             }
 
@@ -2615,7 +2609,7 @@ namespace DefaultStatistics
             {
                 // A ball counts as cold when its gap is larger than HotCutoff, even though the gap
                 // is measured over the DrawingCutoff window.
-                if (int.Parse(dictionary[ball.Value].ToString()) > Workspace.HotCutoff)
+                if ((int)dictionary[ball.Value] > Workspace.HotCutoff)
                     counter++;
             }
 
@@ -2648,7 +2642,7 @@ namespace DefaultStatistics
                     foreach (Ball ball in machine.Balls)
                     {
                         if (dictionary.Contains(ball.Value))
-                            dictionary[ball.Value] = int.Parse(dictionary[ball.Value].ToString()) + 1;
+                            dictionary[ball.Value] = (int)dictionary[ball.Value] + 1;
                         else
                             dictionary.Add(ball.Value, 1);
                     }
@@ -2741,7 +2735,7 @@ namespace DefaultStatistics
                 int dist = this.GetDistance(pair[0].Value, pair[1].Value);
 
                 if (acvalue.Contains(dist))
-                    acvalue[dist] = int.Parse(acvalue[dist].ToString()) + 1;
+                    acvalue[dist] = (int)acvalue[dist] + 1;
                 else
                     acvalue.Add(dist, 1);
             }
@@ -2749,7 +2743,7 @@ namespace DefaultStatistics
             // AC value is the number of distinct pairwise differences minus (Drawn - 1). For
             // example, 1 2 3 4 5 6 has differences 1 to 5, giving 5 - 5 = 0, and 1 2 4 8 16 32
             // gives 15 - 5 = 10.
-            return decimal.Subtract(acvalue.Count, pick.Machines[0].Drawn - 1).ToString();
+            return (acvalue.Count - (pick.Machines[0].Drawn - 1)).ToString();
         }
 
         private string PriorStat_Value(Pick pick)
