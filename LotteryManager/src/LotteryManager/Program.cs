@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-// The tests run the main window's jobs through its internal methods.
+// The tests drive the main window through its internal methods.
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("LotteryManager.Tests")]
 
 namespace LotteryManager {
