@@ -902,16 +902,16 @@ namespace DefaultStatistics
             BallCollection balls = pick.Machines[0].Balls;
             int count = 0;
             int largest = 0;
-            bool previousSame = false;
+            bool inrun = false;
 
             foreach (Ball ball in balls)
             {
                 if (Ball.OddEven(ball.Value) == parity)
                 {
-                    // previousSame marks that the previous ball had the same parity. On the second
-                    // ball of a run, count jumps from 0 to 2. For example, 2 4 6 9 gives an even run
-                    // of 3; a lone ball of that parity gives 0.
-                    if (previousSame)
+                    // inrun marks that the previous ball had the same parity. On the second ball of
+                    // a run, count jumps from 0 to 2. For example, 2 4 6 9 gives an even run of 3; a
+                    // lone ball of that parity gives 0.
+                    if (inrun)
                     {
                         if (count == 0)
                         {
@@ -921,12 +921,12 @@ namespace DefaultStatistics
                         if (largest < count)
                             largest = count;
                     }
-                    previousSame = true;
+                    inrun = true;
                 }
                 else
                 {
                     count = 0;
-                    previousSame = false;
+                    inrun = false;
                 }
             }
 
@@ -2451,9 +2451,9 @@ namespace DefaultStatistics
             {
                 LuckyBalls = new BallCollection();
 
-                int everyThird = 1;
-                int everySeventh = 1;
-                int everyNinth = 1;
+                int everythird = 1;
+                int everyseventh = 1;
+                int everyninth = 1;
 
                 for (int i = 1; i <= Workspace.SelectedGame.Machines[0].MaxBallValue; i++)
                 {
@@ -2461,31 +2461,31 @@ namespace DefaultStatistics
                     // them, and the rest become lucky.
                     if (Ball.OddEven(i) == ParityType.Odd)
                     {
-                        if (everyThird == 3)
+                        if (everythird == 3)
                         {
-                            everyThird = 1;
+                            everythird = 1;
                         }
                         else
                         {
-                            if (everySeventh == 7)
+                            if (everyseventh == 7)
                             {
-                                everySeventh = 1;
+                                everyseventh = 1;
                             }
                             else
                             {
-                                if (everyNinth == 9)
+                                if (everyninth == 9)
                                 {
-                                    everyNinth = 1;
+                                    everyninth = 1;
                                 }
                                 else
                                 {
                                     LuckyBalls.Add(i);
-                                    everyNinth++;
+                                    everyninth++;
                                 }
 
-                                everySeventh++;
+                                everyseventh++;
                             }
-                            everyThird++;
+                            everythird++;
                         }
                     }
                 }
