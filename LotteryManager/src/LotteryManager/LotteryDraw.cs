@@ -230,11 +230,6 @@ namespace LotteryManager
             }
         }
 
-        private void LotteryDraw_Load(object sender, System.EventArgs e)
-        {
-
-        }
-
         #region Component Designer generated code
         /// <summary> 
         /// Required method for Designer support - do not modify 
@@ -249,7 +244,6 @@ namespace LotteryManager
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "LotteryDraw";
-            this.Load += new System.EventHandler(this.LotteryDraw_Load);
             this.ResumeLayout(false);
 
         }
