@@ -54,6 +54,15 @@ namespace LotteryManager.Tests
             string priv = "priv_" + other.Nickname.Trim('[', ']');
             Until(() => pages[priv] != null && pages[priv].Controls["irctbl_" + priv].Controls["ircmsg_" + priv].Text.Contains("13 17"));
             Assert.Contains("<" + other.Nickname + "> 7 11", pages[priv].Controls["irctbl_" + priv].Controls["ircmsg_" + priv].Text);
+            // A private action (what /me sends in a query) lands on the same page; an error box, and
+            // the form on a fault, are closed so that a fault fails the test rather than holding it.
+            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer();
+            closer.Tick += delegate { foreach (Form box in new ArrayList(Application.OpenForms)) if (box != w.Form) box.Close(); };
+            closer.Start();
+            other.SendMessage(SendType.Message, chat.Nickname, "\u0001ACTION nods\u0001");
+            try { Until(() => pages[priv].Controls["irctbl_" + priv].Controls["ircmsg_" + priv].Text.Contains(other.Nickname + " nods")); }
+            catch { w.Form.Close(); throw; }
+            finally { closer.Dispose(); }
             Assert.Equal(2, pages.Count);
             other.Disconnect();
 

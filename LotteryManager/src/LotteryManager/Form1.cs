@@ -444,12 +444,13 @@ namespace LotteryManager
 
                         // A private page is created on the first notice from a nick, then fetched
                         // again so the write goes to it.
-                        if (ChatNavigator.Pages["priv_" + e.Data.Nick] == null)
+                        string pagename = "priv_" + Regex.Replace(e.Data.Nick, @"[^\w\.@-]", "");
+                        if (ChatNavigator.Pages[pagename] == null)
                         {
                             ChatAddPage(e.Data.Nick, "priv_");
                         }
 
-                        KryptonPage page = ChatNavigator.Pages["priv_" + e.Data.Nick];
+                        KryptonPage page = ChatNavigator.Pages[pagename];
 
                         if (e.Data.Nick != null)
                         {
@@ -475,13 +476,15 @@ namespace LotteryManager
                 if (e.Data.RawMessage != null && e.Data.RawMessage.Contains("ACTION") && e.Data.Nick != null)
                 {
 
-                    // Same page-per-nick rule as private messages.
-                    if (ChatNavigator.Pages["priv_" + e.Data.Nick] == null)
+                    // Same page-per-nick rule as private messages, with the page name stripped as
+                    // ChatAddPage strips it.
+                    string pagename = "priv_" + Regex.Replace(e.Data.Nick, @"[^\w\.@-]", "");
+                    if (ChatNavigator.Pages[pagename] == null)
                     {
                         ChatAddPage(e.Data.Nick, "priv_");
                     }
 
-                    KryptonPage page = ChatNavigator.Pages["priv_" + e.Data.Nick];
+                    KryptonPage page = ChatNavigator.Pages[pagename];
                     ChatBoxUpdate(page, e.Data.Nick + " " + e.ActionMessage);
                 }
             }
